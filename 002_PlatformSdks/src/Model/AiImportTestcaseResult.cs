@@ -1,0 +1,16 @@
+using System;
+
+namespace PlatformSdks.Model
+{
+    /// <summary>
+    /// Outcome of an AI test-case import, with a success flag, a message and a time.
+    /// </summary>
+    public class AiImportTestcaseResult
+    {
+        public bool Success { get; set; }
+
+        public string Message { get; set; } = string.Empty;
+
+        public DateTime OperationTime { get; set; }
+    }
+}

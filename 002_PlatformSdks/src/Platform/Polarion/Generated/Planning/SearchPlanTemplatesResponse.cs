@@ -1,0 +1,19 @@
+namespace PlatformSdks.Platform.Polarion.Generated.Planning {
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="searchPlanTemplatesResponse", WrapperNamespace="http://ws.polarion.com/PlanningWebService-impl", IsWrapped=true)]
+    public class searchPlanTemplatesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.polarion.com/PlanningWebService-impl", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("searchPlanTemplatesReturn")]
+        public Plan[] searchPlanTemplatesReturn;
+        
+        public searchPlanTemplatesResponse() {
+        }
+        
+        public searchPlanTemplatesResponse(Plan[] searchPlanTemplatesReturn) {
+            this.searchPlanTemplatesReturn = searchPlanTemplatesReturn;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker
+{
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addApproveeResponse", WrapperNamespace="http://ws.polarion.com/TrackerWebService-impl", IsWrapped=true)]
+    public partial class addApproveeResponse
+    {
+        
+        public addApproveeResponse()
+        {
+        }
+    }
+}

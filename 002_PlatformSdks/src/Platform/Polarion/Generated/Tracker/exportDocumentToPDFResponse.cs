@@ -1,0 +1,22 @@
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker {
+    using System.Diagnostics;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=true, WrapperName="exportDocumentToPDFResponse", WrapperNamespace="http://ws.polarion.com/TrackerWebService-impl")]
+    public partial class exportDocumentToPDFResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.polarion.com/TrackerWebService-impl", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] exportDocumentToPDFReturn;
+        
+        public exportDocumentToPDFResponse() {
+        }
+        
+        public exportDocumentToPDFResponse(byte[] exportDocumentToPDFReturn) {
+            this.exportDocumentToPDFReturn = exportDocumentToPDFReturn;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker {
+    using System.Diagnostics;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=true, WrapperName="getAllowedApprovers", WrapperNamespace="http://ws.polarion.com/TrackerWebService-impl")]
+    public partial class getAllowedApproversRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.polarion.com/TrackerWebService-impl", Order=0)]
+        public string workitemURI;
+        
+        public getAllowedApproversRequest() {
+        }
+        
+        public getAllowedApproversRequest(string workitemURI) {
+            this.workitemURI = workitemURI;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker {
+    using System.Diagnostics;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=true, WrapperName="getAvailableEnumOptionIdsForIdResponse", WrapperNamespace="http://ws.polarion.com/TrackerWebService-impl")]
+    public partial class getAvailableEnumOptionIdsForIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.polarion.com/TrackerWebService-impl", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getAvailableEnumOptionIdsForIdReturn")]
+        public EnumOptionId[] getAvailableEnumOptionIdsForIdReturn;
+        
+        public getAvailableEnumOptionIdsForIdResponse() {
+        }
+        
+        public getAvailableEnumOptionIdsForIdResponse(EnumOptionId[] getAvailableEnumOptionIdsForIdReturn) {
+            this.getAvailableEnumOptionIdsForIdReturn = getAvailableEnumOptionIdsForIdReturn;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using MethodBoundaryAspect.Fody.Attributes;
+using Solbevex.Application.Main.Framework.Items;
+using ObvoNor.Modules.Builtin.ViewModels;
+using ObvoNor.Modules.Entities.TestCase;
+
+namespace ObvoNor.Modules.Builtin.Views
+{
+    public partial class EesPortEditView : UserControl
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Code-behind only loads the XAML for the EES port editor.
+        /// </summary>
+        public EesPortEditView()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using MethodBoundaryAspect.Fody.Attributes;
+using Solbevex.Application.Main.Framework.Items;
+using ObvoNor.Modules.Entities.TestCase;
+
+namespace ObvoNor.Modules.Builtin.Views
+{
+    public partial class LocalVariableEditView : UserControl
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Code-behind only loads the XAML for editing a local variable.
+        /// </summary>
+        public LocalVariableEditView()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion        
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+
+namespace ObvoNor.Modules.Builtin.Views.Read;
+
+/// <summary>
+///     NumericComparisonView.xaml 的交互逻辑
+/// </summary>
+public partial class NumericComparisonView : UserControl
+{
+    public NumericComparisonView()
+    {
+        // Builds the controls from the XAML; there is no code-behind logic, so behaviour lives in
+        // the bound view model.
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel.Composition;
+using System.Windows.Input;
+using ObvoNor.Modules.CaseEditor.ViewModels;
+using ObvoNor.Properties;
+using Solbevex.Application.Main.Framework.Items;
+using Solbevex.Framework.Core.Framework.Commands;
+using Solbevex.Framework.Core.Framework.Services;
+using Solbevex.Framework.Core.Framework.Services.Abstraction;
+
+namespace ObvoNor.Modules.CaseEditor.Commands
+{
+    /// <summary>
+    /// 复制命令定义类。
+    /// </summary>
+    [CommandDefinition]
+    public class CopyCommandDefinition : CommandDefinition
+    {
+        /// <summary>
+        /// 复制命令导出。
+        /// </summary>
+        [Export]
+        public static CommandKeyboardShortcut KeyGesture = new CommandKeyboardShortcut<CopyCommandDefinition>(new KeyGesture(Key.C, ModifierKeys.Control), 5);
+
+        /// <summary>
+        /// 复制命令名称。
+        /// </summary>
+        public override string Name => Resources.CopyText;
+
+        /// <summary>
+        /// 复制命令文本。
+        /// </summary>
+        public override string Text => Resources.CopyText;
+
+        /// <summary>
+        /// 复制命令提示说明。
+        /// </summary>
+        public override string ToolTip => Resources.CopyText;
+
+        /// <summary>
+        /// 复制命令图标。
+        /// </summary>
+        public override Uri IconSource =>
+            new Uri(a.jp.dqr());
+    }
+}

@@ -1,0 +1,33 @@
+using System.Reflection;
+using System.Windows.Media.Imaging;
+using Solbevex.Application.Main.Resources;
+
+namespace ObvoNor.Resources;
+/// <summary>
+/// Every address names the executing assembly, so these methods only resolve resources built into
+/// it.
+/// </summary>
+public static class ResourceHelper
+{
+    public static string GetUriString(string relativeUri)
+    {
+        string resourceAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
+        return ResourceUtility.GetUriString(resourceAssemblyName, relativeUri);
+    }
+
+    public static BitmapImage GetBitmap(string name)
+    {
+        string resourceAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
+        // Loading starts immediately; a name that does not exist fails here, not later.
+        BitmapImage bitMap = new BitmapImage(new Uri("pack://application:,,,/" + resourceAssemblyName + ";component/" + name));
+        return bitMap;
+    }
+
+    public static string GetIconString(string relativeUri)
+    {
+        string resourceAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
+        // Same pack format as GetBitmap, returned as a string instead of a loaded image.
+        string iconUri = "pack://application:,,,/" + resourceAssemblyName + ";component/" + relativeUri;
+        return iconUri;
+    }
+}

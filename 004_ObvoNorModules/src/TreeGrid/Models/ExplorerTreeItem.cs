@@ -1,0 +1,9 @@
+namespace ObvoNor.Modules.TreeGrid.Models
+{
+    /// <summary>
+    /// 树节点行
+    /// </summary>
+    public class ExplorerTreeItem
+    {
+    }
+}
