@@ -15,6 +15,12 @@ namespace Solbevex.Application.Main.Framework.Controls;
 [TemplatePart(Name = PartTextBlockElement, Type = typeof(TextBlock))]
 public class FontIconButton : Button
 {
+    static FontIconButton()
+    {
+        // The style with the template parts is in Themes/Generic.xaml.
+        DefaultStyleKeyProperty.OverrideMetadata(typeof(FontIconButton), new FrameworkPropertyMetadata(typeof(FontIconButton)));
+    }
+
     #region Constants
 
     /// <summary>

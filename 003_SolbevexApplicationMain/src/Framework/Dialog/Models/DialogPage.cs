@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using System.Windows;
 using Caliburn.Micro;
 using Solbevex.Application.Main.Framework.Dialog.ViewModels;
@@ -102,5 +103,13 @@ public class DialogPage : Screen, IDialogPage
     {
         DialogResult = MessageBoxResult.Cancel;
         CloseDialogAsync();
+    }
+
+    /// <summary>
+    /// Set with the property named by an expression, as in Set(ref field, value, () => Property).
+    /// </summary>
+    protected bool Set<T>(ref T field, T value, Expression<Func<T>> property)
+    {
+        return Set(ref field, value, property.GetMemberInfo().Name);
     }
 }

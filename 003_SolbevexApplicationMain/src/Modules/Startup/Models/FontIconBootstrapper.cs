@@ -9,10 +9,11 @@ public class FontIconBootstrapper : IBootStrapper
     #region Methods
 
     /// <summary>
-    /// Does nothing, yet it is still discovered and invoked with the other startup steps.
+    /// Registers the Lucide icon font, so FontIcon controls can draw its icons.
     /// </summary>
     public virtual void Startup()
     {
+        new Goat.FontIcons.Lucide.FontIconResource().Load();
     }
 
     #endregion
