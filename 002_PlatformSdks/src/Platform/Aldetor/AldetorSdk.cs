@@ -1281,6 +1281,88 @@ namespace PlatformSdks.Platform.Aldetor
         }
         #endregion
 
+        #region 查询被测工程列表
+        /// <summary>
+        /// Reads the benches through the proxy and returns their project-to-git entries for
+        /// projectId.
+        /// </summary>
+        public async Task<List<TsProjectDto>> GetTsProjectsAsync(string projectId)
+        {
+            _log.Info("用户查询项目[" + projectId + "]的被测工程列表...");
+
+            List<TestBenchDto> benches = new List<TestBenchDto>();
+            await proxy.GetTestBenchesAsync(benches);
+            var list = benches.Where(b => b.TsProjectList != null).SelectMany(b => b.TsProjectList).Where(p => p.ProjectId == projectId).ToList();
+
+            _log.Info("用户查询项目[" + projectId + "]的被测工程列表：" + list.Count);
+            return list;
+        }
+        #endregion
+
+        #region 查询测试用例列表
+        public Task<List<TestCaseDto>> GetTestcasesAsync(string projectId)
+        {
+            throw new NotSupportedException("The Aldetor client proxy has no query for all test cases of a project.");
+        }
+        #endregion
+
+        #region 查询刷写任务
+        public Task<FlashTaskDto> GetFlashTaskAsync(FlashTaskRequest request)
+        {
+            throw new NotSupportedException("Flash tasks cannot be queried on Aldetor.");
+        }
+        #endregion
+
+        #region 锁定文件
+        /// <summary>
+        /// Lock, commit-and-unlock and cancel use git LFS file locking (see GitHelperWithGit).
+        /// </summary>
+        public async Task<GitOptResult> LockFileAsync(GitLockRequest request)
+        {
+            try
+            {
+                _log.Info("锁定文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
+                await Task.Run(() => GitHelperWithGit.DoLock(request.LocalPath, request.FilePath));
+                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
+            }
+            catch (Exception ex)
+            {
+                _log.Error("锁定文件[" + request.FilePath + "]出错！", ex);
+                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
+            }
+        }
+
+        public async Task<GitOptResult> UnLockFileAsync(GitUnLockRequest request)
+        {
+            try
+            {
+                _log.Info("提交并解锁文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
+                await Task.Run(() => GitHelperWithGit.DoCommitAndUnLock(request.LocalPath, request.FilePath));
+                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
+            }
+            catch (Exception ex)
+            {
+                _log.Error("提交并解锁文件[" + request.FilePath + "]出错！", ex);
+                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
+            }
+        }
+
+        public async Task<GitOptResult> CancelLockFileAsync(GitCancelLockRequest request)
+        {
+            try
+            {
+                _log.Info("取消锁定文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
+                await Task.Run(() => GitHelperWithGit.DoCancelLock(request.LocalPath, request.FilePath));
+                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
+            }
+            catch (Exception ex)
+            {
+                _log.Error("取消锁定文件[" + request.FilePath + "]出错！", ex);
+                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
+            }
+        }
+        #endregion
+
         #region 测试方法
         /// <summary>
         /// This uses a fixed project and enum ID. It throws if the lookup returns null.

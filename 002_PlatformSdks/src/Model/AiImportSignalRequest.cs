@@ -1,0 +1,16 @@
+namespace PlatformSdks.Model
+{
+    /// <summary>
+    /// Imports the signal files in FolderPath into the AI data set of a project on a bench.
+    /// </summary>
+    public class AiImportSignalRequest
+    {
+        public string ApiUrl { get; set; } = string.Empty;
+
+        public string ProjectId { get; set; } = string.Empty;
+
+        public string BenchId { get; set; } = string.Empty;
+
+        public string FolderPath { get; set; } = string.Empty;
+    }
+}

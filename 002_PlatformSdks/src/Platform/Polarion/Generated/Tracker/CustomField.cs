@@ -1,0 +1,36 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker
+{
+    // Members carry no Order: without the service's WSDL their sequence is not known, and
+    // unordered members are read by name, whatever order the server sends them in.
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [DebuggerStepThroughAttribute]
+    [XmlTypeAttribute(Namespace="http://ws.polarion.com/TrackerWebService-types")]
+    public class CustomField
+    {
+        private string keyField;
+        private string parentItemURIField;
+        private object valueField;
+
+        [XmlElementAttribute()]
+        public string key {
+            get { return this.keyField; }
+            set { this.keyField = value; }
+        }
+
+        [XmlElementAttribute()]
+        public string parentItemURI {
+            get { return this.parentItemURIField; }
+            set { this.parentItemURIField = value; }
+        }
+
+        [XmlElementAttribute()]
+        public object value {
+            get { return this.valueField; }
+            set { this.valueField = value; }
+        }
+    }
+}

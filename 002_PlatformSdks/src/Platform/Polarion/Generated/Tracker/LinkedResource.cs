@@ -1,0 +1,36 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace PlatformSdks.Platform.Polarion.Generated.Tracker
+{
+    // Members carry no Order: without the service's WSDL their sequence is not known, and
+    // unordered members are read by name, whatever order the server sends them in.
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [DebuggerStepThroughAttribute]
+    [XmlTypeAttribute(Namespace="http://ws.polarion.com/TrackerWebService-types")]
+    public class LinkedResource
+    {
+        private string labelField;
+        private EnumOptionId roleField;
+        private string uriField;
+
+        [XmlElementAttribute()]
+        public string label {
+            get { return this.labelField; }
+            set { this.labelField = value; }
+        }
+
+        [XmlElementAttribute()]
+        public EnumOptionId role {
+            get { return this.roleField; }
+            set { this.roleField = value; }
+        }
+
+        [XmlElementAttribute()]
+        public string uri {
+            get { return this.uriField; }
+            set { this.uriField = value; }
+        }
+    }
+}
