@@ -4,6 +4,11 @@ namespace ObvoNor.Modules.CaseEditor
 {
     public class DropHelper : IDropTarget
     {
+        /// <summary>
+        /// Data format of dragged tree-grid rows.
+        /// </summary>
+        public const string DataFormat = Entities.TestCase.Constants.TreenodeCollection;
+
         public void DragOver(IDropInfo dropInfo)
         {
 

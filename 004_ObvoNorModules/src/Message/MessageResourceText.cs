@@ -136,6 +136,60 @@ namespace ObvoNor.Modules.Message
             return getString(a.jp.cwx(), new object[]{ log});
         }
 
+        // Case check messages; each key is the member's own name.
+
+        internal static string CheckExecutionFailed(string path, string error) => getString(nameof(CheckExecutionFailed), path, error);
+
+        internal static string CaseFileNotFound(string path) => getString(nameof(CaseFileNotFound), path);
+
+        internal static string CaseFileReadFailed(string path, string error) => getString(nameof(CaseFileReadFailed), path, error);
+
+        internal static string DuplicateSignalName(string name) => getString(nameof(DuplicateSignalName), name);
+
+        internal static string DuplicateMethodName(string name) => getString(nameof(DuplicateMethodName), name);
+
+        internal static string AutomationMethodEmpty(string stepName) => getString(nameof(AutomationMethodEmpty), stepName);
+
+        internal static string MethodNameEmpty(string name) => getString(nameof(MethodNameEmpty), name);
+
+        internal static string UnknownMethod(string name) => getString(nameof(UnknownMethod), name);
+
+        internal static string ArgumentValue(string argName) => getString(nameof(ArgumentValue), argName);
+
+        internal static string VariableNameEmpty(string label) => getString(nameof(VariableNameEmpty), label);
+
+        internal static string UnknownVariable(string label, string name) => getString(nameof(UnknownVariable), label, name);
+
+        internal static string UnknownSignalVariable(string label, string name) => getString(nameof(UnknownSignalVariable), label, name);
+
+        internal static string GetSignalMappingEmpty(string stepName) => getString(nameof(GetSignalMappingEmpty), stepName);
+
+        internal static string GetSignalMappingInvalid(string mapping) => getString(nameof(GetSignalMappingInvalid), mapping);
+
+        internal static string GetSignalPathNotFound(string mapping, string source) => getString(nameof(GetSignalPathNotFound), mapping, source);
+
+        internal static string GetSignalDefinitionNotFound(string signal) => getString(nameof(GetSignalDefinitionNotFound), signal);
+
+        internal static string GetSignalDataTypeMismatch(string signal, string caseType, string libraryType) => getString(nameof(GetSignalDataTypeMismatch), signal, caseType, libraryType);
+
+        internal static string GetMethodArgumentCountMismatch(string method, int caseCount, int libraryCount) => getString(nameof(GetMethodArgumentCountMismatch), method, caseCount, libraryCount);
+
+        internal static string GetMethodArgumentNameMismatch(string method, int position, string caseName, string libraryName) => getString(nameof(GetMethodArgumentNameMismatch), method, position, caseName, libraryName);
+
+        internal static string GetMethodArgumentTypeMismatch(string method, string argName, string caseType, string libraryType) => getString(nameof(GetMethodArgumentTypeMismatch), method, argName, caseType, libraryType);
+
+        internal static string SaveVariable => getStringByKey(nameof(SaveVariable));
+
+        internal static string SignalExpectation => getStringByKey(nameof(SignalExpectation));
+
+        internal static string SignalDeviation => getStringByKey(nameof(SignalDeviation));
+
+        internal static string EvaluateExpression => getStringByKey(nameof(EvaluateExpression));
+
+        internal static string IfCondition => getStringByKey(nameof(IfCondition));
+
+        internal static string WhileRepeatCondition => getStringByKey(nameof(WhileRepeatCondition));
+
         /// <summary>
         /// Looks up the format text by key, then fills it in. A missing key falls back to the key
         /// itself, which is then used as the format. If the text has more placeholders than args,

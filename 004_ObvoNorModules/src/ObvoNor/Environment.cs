@@ -6,4 +6,6 @@ public class Environment
     /// The folder holding the executable, not the working directory.
     /// </summary>
     public static string BasePath => AppDomain.CurrentDomain.BaseDirectory;
+
+    public static string NewLine => System.Environment.NewLine;
 }

@@ -12,6 +12,11 @@ namespace ObvoNor.Modules.Builtin.Converters
     public static class BitExtractHelper
     {
         /// <summary>
+        /// 变量引用前缀：与 IsValidVariableFormat / ExtractVariableName 去掉的前缀一致
+        /// </summary>
+        public const string TestExpressionPrefix = AppConst.String.Dollar;
+
+        /// <summary>
         /// 校验位提取变量格式是否合法：数字常量，或 $VariableName 且 variables 中包含该变量名（VariableItem.Text 匹配）
         /// </summary>
         public static bool IsValidVariableFormat(string input, List<string> variables)
@@ -81,7 +86,7 @@ namespace ObvoNor.Modules.Builtin.Converters
             // is the byte count times eight.
             int originalBitCount = originalBytes.Length * 8;
             BitHighlightResult highlight = CalculateHighlightBits(startBit, bitLength, byteOrder, originalBitCount);
-            HashSet<int> highlightSet = highlight.HighlightBits;
+            HashSet<int> highlightSet = highlight.SetBit;
 
             var rows = new List<BitPreviewRowModel>();
             for (int byteIndex = 0; byteIndex < originalBytes.Length; byteIndex++)
@@ -111,12 +116,12 @@ namespace ObvoNor.Modules.Builtin.Converters
             }
 
             // 添加溢出行：负数索引（向前溢出）和超过原始范围的索引（向后溢出）
-            if (highlight.BitRowMapping.Count > AppConst.Numeric.Integer0)
+            if (highlight.ByteBits.Count > AppConst.Numeric.Integer0)
             {
                 var leftOverflowRows = new List<BitPreviewRowModel>();
                 var rightOverflowRows = new List<BitPreviewRowModel>();
 
-                var overflowIndices = highlight.BitRowMapping.Keys.ToList();
+                var overflowIndices = highlight.ByteBits.Keys.ToList();
                 
                 // Negative row indices come from intelligent extraction stepping back before byte
                 // 0.
@@ -132,7 +137,7 @@ namespace ObvoNor.Modules.Builtin.Converters
                     // with no highlighted bits, so the grid stays contiguous.
                     for (int rowIndex = minLeft; rowIndex < AppConst.Numeric.Integer0; rowIndex++)
                     {
-                        var bitSet = highlight.BitRowMapping.TryGetValue(rowIndex, out var bits) ? bits : new HashSet<int>();
+                        var bitSet = highlight.ByteBits.TryGetValue(rowIndex, out var bits) ? bits : new HashSet<int>();
                         leftOverflowRows.Add(CreateOverflowRow(bitSet));
                     }
                 }
@@ -144,7 +149,7 @@ namespace ObvoNor.Modules.Builtin.Converters
                     // gaps.
                     for (int rowIndex = originalBytes.Length; rowIndex <= maxRight; rowIndex++)
                     {
-                        var bitSet = highlight.BitRowMapping.TryGetValue(rowIndex, out var bits) ? bits : new HashSet<int>();
+                        var bitSet = highlight.ByteBits.TryGetValue(rowIndex, out var bits) ? bits : new HashSet<int>();
                         rightOverflowRows.Add(CreateOverflowRow(bitSet));
                     }
                 }
@@ -298,7 +303,7 @@ namespace ObvoNor.Modules.Builtin.Converters
                     // In intelligent mode, bits outside 0 to originalBitCount-1 (negative or past
                     // the end) are recorded as overflow instead of being dropped.
                     if (current >= AppConst.Numeric.Integer0 && current < originalBitCount)
-                        result.HighlightBits.Add(current);
+                        result.SetBit.Add(current);
                     else
                         AddOverflowBit(result, current); // 负数或超出 原始长度
                     // For example, with Start=12 and Length=9 over 2 bytes, the walk is 12 through
@@ -315,7 +320,7 @@ namespace ObvoNor.Modules.Builtin.Converters
                     // highlighted and 16 to 20 overflow into row 2.
                     int globalBitIndex = startBit + i;
                     if (globalBitIndex >= AppConst.Numeric.Integer0 && globalBitIndex < originalBitCount)
-                        result.HighlightBits.Add(globalBitIndex);
+                        result.SetBit.Add(globalBitIndex);
                     else
                         AddOverflowBit(result, globalBitIndex);
                 }
@@ -330,16 +335,16 @@ namespace ObvoNor.Modules.Builtin.Converters
         private static void AddOverflowBit(BitHighlightResult result, int globalBitIndex)
         {
             // The count covers every overflowing bit, whichever row it lands in.
-            result.OverflowBitCount++;
+            result.DefaultNoMatchCount++;
             
             // 计算该比特所在的行（允许负数行）
             var (rowIndex, bitIndex) = GetBitPosition(globalBitIndex);
             
             // 将比特添加到对应的行映射中
-            if (!result.BitRowMapping.TryGetValue(rowIndex, out var rowBitSet))
+            if (!result.ByteBits.TryGetValue(rowIndex, out var rowBitSet))
             {
                 rowBitSet = new HashSet<int>();
-                result.BitRowMapping[rowIndex] = rowBitSet;
+                result.ByteBits[rowIndex] = rowBitSet;
             }
             rowBitSet.Add(bitIndex);
         }
@@ -401,7 +406,7 @@ namespace ObvoNor.Modules.Builtin.Converters
             // An odd digit count gets a leading pad so the digits split into whole bytes from the
             // right.
             if (normalized.Length % AppConst.Numeric.TwoMinusZero != 0)
-                normalized = AppConst.String.Dot + normalized;
+                normalized = AppConst.Numeric.Integer0 + normalized;
 
             bytes = new byte[normalized.Length / AppConst.Numeric.TwoMinusZero];
             for (int i = AppConst.Numeric.Integer0; i < bytes.Length; i++)

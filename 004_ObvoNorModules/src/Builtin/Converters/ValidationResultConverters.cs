@@ -45,7 +45,7 @@ namespace ObvoNor.Modules.Builtin.Converters
         {
             if (value is not ValidationResult result)
                 return string.Empty;
-            return result.GetDisplayMessage();
+            return result.ErrorMessage;
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace ObvoNor.Modules.Builtin.Extensions
         /// </summary>
         /// <param name="dataType">数据类型</param>
         /// <returns>如果是数值类型返回true，否则返回false</returns>
-        public static bool IsNumericType(string dataType)
+        public static bool IsNumericType(this string dataType)
         {
             // Only the listed names count as numeric here; this list is narrower than
             // NumericDataTypeMap, which also accepts "qword", "sint8", "sint16", "sint64", "long"
@@ -47,7 +47,7 @@ namespace ObvoNor.Modules.Builtin.Extensions
         /// </summary>
         /// <param name="dataType">数据类型</param>
         /// <returns>如果是字符串类型返回true，否则返回false</returns>
-        public static bool IsString(string dataType)
+        public static bool IsString(this string dataType)
         {
             // Comparison ignores case, so "String" and "STRING" both match.
             return dataType.ToLower().Equals("string");
@@ -58,7 +58,7 @@ namespace ObvoNor.Modules.Builtin.Extensions
         /// </summary>
         /// <param name="dataType">数据类型</param>
         /// <returns>如果是数组类型返回true，否则返回false</returns>
-        public static bool IsArray(string dataType)
+        public static bool IsArray(this string dataType)
         {
             // Kept in step with ArrayDataTypes in ExpressionParser, which decides when indexing a
             // variable is allowed.

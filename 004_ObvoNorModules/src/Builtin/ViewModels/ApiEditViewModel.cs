@@ -128,9 +128,9 @@ public class ApiEditViewModel : DialogPage, IFuncDialog
         DisplayName = Key;
         Settings = new Dictionary<string, object>
         {
-            { nameof(Height), 600 },
-            { nameof(Width), 500 },
-            { nameof(Title), Resources.TitleMiniApi }
+            { "Height", 600 },
+            { "Width", 500 },
+            { "Title", Resources.TitleMiniApi }
         };
     }
 

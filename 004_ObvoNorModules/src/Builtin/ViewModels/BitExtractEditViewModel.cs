@@ -133,9 +133,9 @@ public class BitExtractEditViewModel : DialogPage, IFuncDialog
         DisplayName = Strings.FuncTipBitExtract;
         Settings = new Dictionary<string, object>
         {
-            { nameof(Height), 440 },
-            { nameof(Width), 600 },
-            { nameof(Title), Strings.FuncTipBitExtract }
+            { "Height", 440 },
+            { "Width", 600 },
+            { "Title", Strings.FuncTipBitExtract }
         };
     }
 

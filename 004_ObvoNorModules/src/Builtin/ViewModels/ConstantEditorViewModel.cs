@@ -19,9 +19,9 @@ public class ConstantEditorViewModel : DialogPage, IFuncDialog
     {
         Settings = new Dictionary<string, object>
         {
-            { nameof(Height), 300 },
-            { nameof(Width), 420 },
-            { nameof(Title), Key }
+            { "Height", 300 },
+            { "Width", 420 },
+            { "Title", Key }
         };
     }
 

@@ -166,10 +166,10 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                 return;
             this.view = caseEditorView;
 
-            CaseEditorTree.AttachToolBars(CaseEditorTree.ToolBars);
-            _localMappingToolBars.Name = CaseEditorTree.Tag;
+            CaseEditorTree.AttachToolBars(ToolBarDefinitions.CaseEditorToolBar.Name);
+            _localMappingToolBars.Name = ToolBarDefinitions.LocalMappingEditorToolBar.Name;
             _localMappingToolBars.Visible = true;
-            _localVariableToolBars.Name = CaseEditorTree.Tag;
+            _localVariableToolBars.Name = ToolBarDefinitions.LocalVariableEditorToolBar.Name;
             _localVariableToolBars.Visible = true;
 
             // Row moves inside the grid arrive through the row drag-drop controller. Drops from

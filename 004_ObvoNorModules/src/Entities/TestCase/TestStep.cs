@@ -7,6 +7,11 @@ namespace ObvoNor.Modules.Entities.TestCase
     /// </summary>
     public class TestStep
     {
+        /// <summary>
+        /// Category of the case tree's test-step items, the group steps of the library.
+        /// </summary>
+        public const string STR_Test_Step = "BuGroup";
+
         private int lineno;
         private string id;
         private string stepText;

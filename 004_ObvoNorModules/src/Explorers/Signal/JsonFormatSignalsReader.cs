@@ -5,6 +5,7 @@ using ObvoNor.Resources;
 using Solbevex.Application.Main.Framework.Items;
 namespace ObvoNor.Modules.Explorers.Signal
 {
+    using Resources = ObvoNor.Resources;
     /// <summary>
     /// 从JSON文件中读取信号数据
     /// </summary>

@@ -85,7 +85,7 @@ namespace ObvoNor.Modules.MainWindow.Services
             // These dialogs are optional; if no dialog with the key exists or it is another type,
             // the step is skipped.
             var eesVm = IoC.GetAll<IFuncDialog>().FirstOrDefault(x => x.Key.Equals(FuncNode.EESPortEdit)) as EesPortEditViewModel;
-            eesVm?.LoadPortDataFromJson(jsonFolder);
+            eesVm?.RefreshSignalTree(jsonFolder);
 
             var stMaMgVm = IoC.GetAll<IFuncDialog>().FirstOrDefault(x => x.Key.Equals(FuncNode.MAPortStartStop)) as MAPortStartStopEditViewModel;
             stMaMgVm?.UpdatePortNames(jsonFolder);

@@ -95,7 +95,7 @@ namespace ObvoNor.Modules.MainWindow.Services
 
             // 使用SharpCompress解压.7z文件
 
-            using (var archive = SevenZipArchive.OpenArchive(archivePath))
+            using (var archive = SevenZipArchive.Open(archivePath))
             {
                 archive.WriteToDirectory(destDirectory);
             }

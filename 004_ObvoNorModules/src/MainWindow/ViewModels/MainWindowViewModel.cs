@@ -1,14 +1,8 @@
-using Solbevex.Application.Base.Mex;
 using Solbevex.Application.Main.Modules.MainWindow;
 using Solbevex.Application.Main.Modules.Workspace.MVVM.ViewModels;
 using Solbevex.Controls;
-using Solbevex.Controls.Base;
-using Solbevex.Controls.Editor.Text.AvalonEdit.MEF;
 using ObvoNor.Modules.Platforms.MEF;
 using ObvoNor.Modules.Platforms.ViewModels;
-using Workspace;
-using Workspace.Arrangement.Layouts;
-using Workspace.Mex;
 using System.ComponentModel.Composition;
 
 namespace ObvoNor.Modules.MainWindow.ViewModels

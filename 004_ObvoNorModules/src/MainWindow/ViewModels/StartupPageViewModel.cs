@@ -291,7 +291,7 @@ namespace ObvoNor.Modules.MainWindow.ViewModels
         {
             try
             {
-                var password = config.EncryptedPassword.Decrypt();
+                var password = DpapiHelper.Decrypt(config.EncryptedPassword);
 
                 var result = await _platformsService.Platform.LoginAsync(config.PolarionUrl, config.User, password);
                 // The property pattern also yields false when LoginAsync returns null.

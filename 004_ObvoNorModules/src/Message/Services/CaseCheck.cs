@@ -1,9 +1,11 @@
 using System.ComponentModel.Composition;
+using System.IO;
 using ObvoNor.Modules.Entities.TestCase;
 using ObvoNor.Modules.Explorers.Library.ViewModels;
 using ObvoNor.Modules.Explorers.Signal.ViewModels;
 using ObvoNor.Modules.Message.Models;
 using ObvoNor.Modules.Message.Services.Extensions;
+using ObvoNor.Resources;
 using Solbevex.Application.Main.Framework.Items;
 using Solbevex.Application.Main.Framework.Utilities;
 
@@ -115,11 +117,11 @@ public class CaseCheck : ICheck
     {
         if (!File.Exists(caseFilePath))
         {
-            CaseCheckHelper.aux(
+            CaseCheckHelper.AddMessage(
                 messageList,
                 caseFilePath,
                 MessageType.Error,
-                MessageResourceText.aqc(caseFilePath));
+                MessageResourceText.CaseFileNotFound(caseFilePath));
             return null;
         }
 
@@ -131,11 +133,11 @@ public class CaseCheck : ICheck
         }
         catch (Exception ex)
         {
-            CaseCheckHelper.aux(
+            CaseCheckHelper.AddMessage(
                 messageList,
                 caseFilePath,
                 MessageType.Error,
-                MessageResourceText.aqb(caseFilePath, ex.Message));
+                MessageResourceText.CaseFileReadFailed(caseFilePath, ex.Message));
             return null;
         }
     }
@@ -155,34 +157,34 @@ public class CaseCheck : ICheck
     /// </summary>
     private static void CheckStep(CaseCheckContext context)
     {
-        switch (context.auo().Content)
+        switch (context.Step.Content)
         {
             case SignalStepModel signalStep:
-                SignalStepCheckExtensions.awx(signalStep, context);
+                SignalStepCheckExtensions.CheckSignal(signalStep, context);
                 break;
             case ApiStepModel apiStep:
-                ApiStepCheckExtensions.awl(apiStep, context);
+                ApiStepCheckExtensions.CheckApiMethod(apiStep, context);
                 break;
             case EesPortStepModel eesStep:
-                ApiStepCheckExtensions.awl(eesStep, context);
+                ApiStepCheckExtensions.CheckApiMethod(eesStep, context);
                 break;
             case IfDefStepModel ifDefStep:
-                ControlFlowStepCheckExtensions.aww(ifDefStep, context);
+                ControlFlowStepCheckExtensions.Check(ifDefStep, context);
                 break;
             case IfThenElseStepModel ifStep:
-                ControlFlowStepCheckExtensions.aww(ifStep, context);
+                ControlFlowStepCheckExtensions.Check(ifStep, context);
                 break;
             case WhileStepModel whileStep:
-                ControlFlowStepCheckExtensions.aww(whileStep, context);
+                ControlFlowStepCheckExtensions.Check(whileStep, context);
                 break;
             case SwitchCaseStepModel switchCaseStep:
-                ControlFlowStepCheckExtensions.aww(switchCaseStep, context);
+                ControlFlowStepCheckExtensions.Check(switchCaseStep, context);
                 break;
             case SwitchCaseItem switchCaseItem:
-                ControlFlowStepCheckExtensions.aww(switchCaseItem, context);
+                ControlFlowStepCheckExtensions.Check(switchCaseItem, context);
                 break;
             case Entities.TestCase.Step.BitExtractStepModel bitExtractStep:
-                BitExtractStepCheckExtensions.awv(bitExtractStep, context);
+                BitExtractStepCheckExtensions.CheckBitExtract(bitExtractStep, context);
                 break;
         }
     }
@@ -206,7 +208,7 @@ public class CaseCheck : ICheck
 
             AddName(
                 keys,
-                CaseCheckHelper.aux(item.Text, content.Source));
+                CaseCheckHelper.GetQualifiedName(item.Text, content.Source));
         }
 
         return keys;
@@ -254,7 +256,7 @@ public class CaseCheck : ICheck
             // Names that differ only by case are merged here, so one signal's own aliases never
             // warn. The same name coming from a different signal reaches AddSignalType and raises
             // a duplicate warning.
-            foreach (var name in CaseCheckHelper.aux(mapping)
+            foreach (var name in CaseCheckHelper.GetVariableReferences(mapping)
                 .Distinct(StringComparer.OrdinalIgnoreCase))
             {
                 AddSignalType(
@@ -294,7 +296,7 @@ public class CaseCheck : ICheck
                 continue;
             }
 
-            foreach (var name in CaseCheckHelper.aux(methodInfo)
+            foreach (var name in CaseCheckHelper.GetMethodCandidates(methodInfo)
                 .Distinct(StringComparer.OrdinalIgnoreCase))
             {
                 AddMethod(
@@ -459,11 +461,11 @@ public class CaseCheck : ICheck
         // warning and leave the map unchanged.
         if (!map.TryAdd(normalizedKey, dataType?.Trim()))
         {
-            CaseCheckHelper.aux(
+            CaseCheckHelper.AddMessage(
                 messageList,
                 caseFilePath,
                 MessageType.Warning,
-                MessageResourceText.aqj(normalizedKey));
+                MessageResourceText.DuplicateSignalName(normalizedKey));
         }
     }
 
@@ -484,11 +486,11 @@ public class CaseCheck : ICheck
         // warns and is dropped.
         if (!map.TryAdd(normalizedKey, methodInfo))
         {
-            CaseCheckHelper.aux(
+            CaseCheckHelper.AddMessage(
                 messageList,
                 caseFilePath,
                 MessageType.Warning,
-                MessageResourceText.aqg(normalizedKey));
+                MessageResourceText.DuplicateMethodName(normalizedKey));
         }
     }
 

@@ -13,7 +13,7 @@ namespace ObvoNor.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class FileExtensions {
+    internal partial class FileExtensions {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

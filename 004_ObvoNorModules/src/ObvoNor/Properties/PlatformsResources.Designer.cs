@@ -12,7 +12,7 @@ namespace ObvoNor.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class PlatformsResources {
+    public partial class PlatformsResources {
         
         private static global::System.Resources.ResourceManager lf;
         

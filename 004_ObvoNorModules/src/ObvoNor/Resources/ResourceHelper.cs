@@ -30,4 +30,16 @@ public static class ResourceHelper
         string iconUri = "pack://application:,,,/" + resourceAssemblyName + ";component/" + relativeUri;
         return iconUri;
     }
+
+    public const string FontAwesome = nameof(FontAwesome);
+
+    public const string SubStep = nameof(SubStep);
+
+    /// <summary>
+    /// Icon of a font glyph, addressed as family/code (hexadecimal) in the same pack format.
+    /// </summary>
+    public static string GetIconString(string family, int glyph)
+    {
+        return GetIconString(family + "/" + glyph.ToString("X"));
+    }
 }

@@ -1,5 +1,4 @@
 using Caliburn.Micro;
-using HandyControl.Interactivity;
 using Syncfusion.UI.Xaml.TreeGrid;
 using System;
 using System.Collections;

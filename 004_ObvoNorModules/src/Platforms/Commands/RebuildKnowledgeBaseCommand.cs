@@ -24,7 +24,7 @@ public class RebuildKnowledgeBaseCommandHandler : CommandHandlerBase<RebuildKnow
     public override Task Run(Command command)
     {
         // The false argument is passed as is; its meaning lies in KnowledgeBaseRebuildHelper.
-        KnowledgeBaseRebuildHelper.Rebuild(false);
+        KnowledgeBaseRebuildHelper.ShowTipAndRebuild(false);
         return Task.CompletedTask;
     }
 

@@ -30,6 +30,8 @@ namespace ObvoNor.Modules.Platforms.Services
     using ObvoNor.Modules.Message;
     using ObvoNor.Modules.Platforms.Models;
     using ObvoNor.Modules.Output;
+    using GitFileResult = ObvoNor.Modules.Platforms.Models.GitFileResult;
+    using Environment = ObvoNor.Environment;
     using ObvoNor.Modules.Platforms.Interface;
     using ObvoNor.Modules.Project.Explorers;
     using ObvoNor.Modules.TreeGrid.Models;
@@ -1944,7 +1946,7 @@ namespace ObvoNor.Modules.Platforms.Services
 
                 // Clearing InitializedEditor before Load forces a full reload from disk.
                 // Afterwards the editor is set read-only and not locked by another user.
-                caseEditor.InitializedEditor = false;
+                caseEditor.CaseLoaded = false;
                 await caseEditor.Load(caseEditor.FilePath);
 
                 caseEditor.EditEnable = false;
@@ -2072,7 +2074,7 @@ namespace ObvoNor.Modules.Platforms.Services
                 .FirstOrDefault(p => p.Key.Equals(Configurations.EesPortEditDialogKey));
             if (eesPortEditor is EesPortEditViewModel eesPortEditViewModel)
             {
-                eesPortEditViewModel.SetFilePathForSignalEditManager(resourcesFolderPath);
+                eesPortEditViewModel.RefreshSignalTree(resourcesFolderPath);
             }
 
             // 给 "马达起停" 弹出窗口中的 Io信号名称ComboBox控件 传递路径
@@ -2494,7 +2496,7 @@ namespace ObvoNor.Modules.Platforms.Services
             Directory.CreateDirectory(targetFile);
             try
             {
-                using (var archive = SevenZipArchive.OpenArchive(sourceFile))
+                using (var archive = SevenZipArchive.Open(sourceFile))
                 {
                     archive.WriteToDirectory(targetFile);
                 }

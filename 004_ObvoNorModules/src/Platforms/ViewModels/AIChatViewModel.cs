@@ -298,14 +298,14 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 // children of the tree root. Id and Name get separate new Guids.
                 StepTreeItem groupStepItem = new StepTreeItem()
                 {
-                    Id = Guid.NewGuid(),
+                    Id = Guid.NewGuid().ToString(),
                     Text = description,
                     Icon = ResourceHelper.GetIconString("计划任务"),
                     Parent = this._caseEditor.CaseEditorTree.Tree,
                     Category = StepTypeEnum.TestGroupStep,
                     Content = new GroupStepModel
                     {
-                        Name = Guid.NewGuid(),
+                        Name = Guid.NewGuid().ToString(),
                         Text = description,
                         Expectation = expectedResult,
                         Comment = item.StepComment
@@ -330,6 +330,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 }
                 var aiImportTestcaseRequest = new AiImportTestcaseRequest
                 {
+                    ApiUrl = _service.Configuration.AiUrl,
                     ProjectId = _service.DataContext.Project.ProjectId,
                     BenchId = _service.DataContext.TestBench.BenchId,
                     Testcase = testcase + steps
@@ -381,7 +382,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                                 Messages.Add(userMessage);
                             continue;
                         }
-                        var message = HistoryMessageRead.Read(item);
+                        var message = HistoryMessageRead.ParseHistoryMessage(item);
                         Messages.Add(message);
                     }
                 }

@@ -203,7 +203,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
             Directory.CreateDirectory(requirementFolderPath);
         }
 
-        var requirementFolder = new RequirementFolderItem(requirementFolderPath, allowCreateFile: true);
+        var requirementFolder = new RequirementFolderItem(requirementFolderPath, isRoot: true);
         _documentsTree.Children.Add(requirementFolder);
         // Fills the requirement subtree recursively: subfolders first, then files, each sorted
         // case-insensitively by path.
@@ -336,7 +336,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
                 .FirstOrDefault(folder => PathEquals(folder.FullPath, currentPath));
             if (child is null)
             {
-                child = new RequirementFolderItem(currentPath, allowCreateFile: false)
+                child = new RequirementFolderItem(currentPath, isRoot: false)
                 {
                     Parent = current
                 };
@@ -435,7 +435,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
             .ToList();
         foreach (var directory in directories)
         {
-            var childFolder = new RequirementFolderItem(directory, allowCreateFile: false)
+            var childFolder = new RequirementFolderItem(directory, isRoot: false)
             {
                 Parent = folderItem
             };

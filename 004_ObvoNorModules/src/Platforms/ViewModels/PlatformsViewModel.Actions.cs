@@ -1,6 +1,5 @@
 using System.Windows;
 using Caliburn.Micro;
-using PlatformSdks.Framework.Dialog;
 using Solbevex.Application.Main.Framework.Dialog;
 using Solbevex.Controls.HandyControl.Controls;
 using Solbevex.Framework.Core.Framework.Services;
@@ -15,6 +14,7 @@ using Resources = ObvoNor.Properties.Resources;
 using ObvoNor.Modules.AIChat.Services;
 using PlatformSdks;
 using PlatformSdks.Model;
+using GitFileResult = ObvoNor.Modules.Platforms.Models.GitFileResult;
 
 namespace ObvoNor.Modules.Platforms.ViewModels
 {

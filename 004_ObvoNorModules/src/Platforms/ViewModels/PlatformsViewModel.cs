@@ -3,7 +3,6 @@ using System.Windows;
 using Caliburn.Micro;
 using GongSolutions.Wpf.DragDrop;
 using PlatformSdks;
-using PlatformSdks.Framework.Dialog;
 using PlatformSdks.Model;
 using Solbevex.Controls.HandyControl.Controls;
 using Solbevex.Framework.Core;

@@ -87,7 +87,7 @@ namespace ObvoNor.Modules.TreeGrid.Commands
                 // only begins with the same text does not match. The comparison ignores case.
                 if ($"{Path.GetFullPath(projectPath)}{Path.DirectorySeparatorChar}".StartsWith(remoteProjectFolder, StringComparison.OrdinalIgnoreCase))
                 {
-                    TMessageBox.Show(Resources.TipText, Resources.MsgRemoteProjectNeedLogin);
+                    TMessageBox.Show(Resources.TipText, Resources.MsgRemoteProjectNeedLogin, MessageBoxButton.OK, 400, 260);
                     // Remote projects must be opened through the platforms dialog after login, so
                     // the local open stops here.
                     IoC.Get<PlatformsViewModel>().OpenPlatformsDialog();
@@ -99,7 +99,7 @@ namespace ObvoNor.Modules.TreeGrid.Commands
                 {
                     // A local project cannot be opened while connected. Declining keeps the
                     // session and aborts the open.
-                    var re = TMessageBox.Show(Resources.TipText, Resources.MsgCloseAlmBeforeOpenLocal, MessageBoxButton.YesNo);
+                    var re = TMessageBox.Show(Resources.TipText, Resources.MsgCloseAlmBeforeOpenLocal, MessageBoxButton.YesNo, 400, 260);
                     if (re != MessageBoxResult.Yes)
                         return;
 
@@ -141,7 +141,7 @@ namespace ObvoNor.Modules.TreeGrid.Commands
             }
             catch (Exception ex)
             {
-                TMessageBox.Show(Resources.TipText, ex.Message);
+                TMessageBox.Show(Resources.TipText, ex.Message, MessageBoxButton.OK, 400, 260);
             }
         }
 

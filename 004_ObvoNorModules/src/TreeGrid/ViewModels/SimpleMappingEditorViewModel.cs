@@ -11,6 +11,7 @@ using System.Windows.Controls;
 using ObvoNor.Modules.TreeGrid.Views;
 using System.Windows.Input;
 using Solbevex.Application.Main.Framework.Items;
+using Solbevex.Application.Main.Framework.Utilities;
 using Solbevex.Framework.Core.Modules.MainMenu;
 using ObvoNor.Properties;
 using Solbevex.Application.Main.Framework.Menus;
@@ -314,6 +315,52 @@ namespace ObvoNor.Modules.TreeGrid.ViewModels
 			{
 				parent.Children.Remove(item);
 			}
+		}
+
+		/// <summary>
+		/// 复制：选中的标签以 XML 存入剪贴板
+		/// </summary>
+		public void Copy()
+		{
+			var list = Explorer.SelectedItems?.OfType<LabelItem>().ToList();
+			if (list != null && list.Count > 0)
+			{
+				ObvoNor.Framework.Utilities.ClipboardManager.Instance.Copy(XmlSerialize<List<LabelItem>>.Write(list));
+			}
+		}
+
+		/// <summary>
+		/// 剪切：与复制相同，粘贴时再从树中移除原标签
+		/// </summary>
+		public void Cut()
+		{
+			var list = Explorer.SelectedItems?.OfType<LabelItem>().ToList();
+			if (list != null && list.Count > 0)
+			{
+				ObvoNor.Framework.Utilities.ClipboardManager.Instance.Cut(XmlSerialize<List<LabelItem>>.Write(list), () => list.ForEach(item => Explorer.Tree.Children.Remove(item)));
+			}
+		}
+
+		/// <summary>
+		/// 粘贴：剪贴板中的标签追加到树的末尾
+		/// </summary>
+		public void Paste()
+		{
+			ObvoNor.Framework.Utilities.ClipboardManager.Instance.Paste(stream =>
+			{
+				if (stream == null)
+				{
+					return false;
+				}
+
+				stream.Seek(0, System.IO.SeekOrigin.Begin);
+				foreach (var item in XmlSerialize<List<LabelItem>>.Read(stream))
+				{
+					item.Parent = Explorer.Tree;
+					Explorer.Tree.Children.Add(item);
+				}
+				return true;
+			});
 		}
 
 		/// <summary>

@@ -556,7 +556,7 @@ namespace ObvoNor.Modules.Builtin.Extensions.Expression
             if (_currentToken.Type == TokenType.Colon)
             {
                 Eat(TokenType.Colon);
-                if (_currentToken.Type != TokenType.RightBracket)
+                if (_currentToken.Type != TokenType.RightBracket && _currentToken.Type != TokenType.Colon)
                 {
                     ParseExpression();
                 }

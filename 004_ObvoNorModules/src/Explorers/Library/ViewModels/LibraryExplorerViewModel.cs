@@ -417,6 +417,22 @@ public class LibraryExplorerViewModel : Tool, IInsertOperateController, IRefresh
     {
     }
 
+    /// <summary>
+    /// Loads the APIs of the library files in the folder.
+    /// </summary>
+    public void RefreshLibraries(string folderPath)
+    {
+        LoadOperationsMiniApiAsync(folderPath);
+    }
+
+    /// <summary>
+    /// Loads the APIs of a remote project's resources folder.
+    /// </summary>
+    public void LoadTreeView(string resourcesFolder)
+    {
+        LoadOperationsMiniApiAsync(resourcesFolder);
+    }
+
     public void ClearMiniApi()
     {
         // Clearing the path before Flush means the rebuild stops at the folder check and shows no
@@ -491,7 +507,7 @@ public class LibraryExplorerViewModel : Tool, IInsertOperateController, IRefresh
         {
             // The search runs over the full tree's top-level children, never over a previous
             // filtered result.
-            var result = _testLibraryTree.Children.FilterNode<StepTreeItem>(searchTxt: content);
+            var result = TreeNodeHelper.FilterNode<StepTreeItem>(_testLibraryTree.Children, filterText: content);
             // The single filtered container is reused, so it is cleared before each search.
             // Otherwise matches from earlier queries would remain.
             _filteredTreeNode.Children.Clear();

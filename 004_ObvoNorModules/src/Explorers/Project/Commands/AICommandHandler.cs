@@ -80,7 +80,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 if (currentCaseEditor == null)
                 {
                     TMessageBox.Show(Resources.RequirementAssociation,
-                        Resources.MsgOpenCaseDocumentFailed);
+                        Resources.MsgOpenCaseDocumentFailed, MessageBoxButton.OK);
                     return;
                 }
 
@@ -88,7 +88,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 if (!currentCaseEditor.EditEnable && currentCaseEditor.LockedByOther)
                 {
                     TMessageBox.Show(Resources.RequirementAssociation,
-                        Resources.MsgCaseLockedByOther);
+                        Resources.MsgCaseLockedByOther, MessageBoxButton.OK);
                     return;
                 }
 
@@ -150,7 +150,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 {
                     // 弹窗询问是否要进入需求关联窗口
                     var result = TMessageBox.Show(Resources.RequirementAssociation,
-                        Resources.MsgNoRequirementAssociated, MessageBoxButton.YesNo);
+                        Resources.MsgNoRequirementAssociated, MessageBoxButton.YesNo, 400, 260);
 
                     // Answering No still opens the chat, just without requirement text.
                     if (result == MessageBoxResult.Yes)

@@ -34,7 +34,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
 
             // 提交前校验：对于未提交的用例文件，如果存在【必要附加项目】未填写完整，则禁止提交。
             var unsubmittedCasePaths = platformsService.FileStatuses
-                .Where(e => e.Status == FileStatusType.New || e.Status == FileStatusType.UnCommit)
+                .Where(e => e.Status == FileStatusType.New || e.Status == FileStatusType.Change)
                 .Select(e => e.FullPath)
                 .Where(e => !string.IsNullOrEmpty(e) &&
                             string.Equals(Path.GetExtension(e), AppConst.FileExtension + ".用例文件",

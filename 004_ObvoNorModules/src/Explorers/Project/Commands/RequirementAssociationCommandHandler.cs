@@ -109,7 +109,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                     TMessageBox.Show(
                         Properties.Resources.RequirementAssociation,
                         Properties.Resources.MsgOpenCaseDocumentFailed,
-                        showButtons: MessageBoxButton.OK,
+                        buttonType: MessageBoxButton.OK,
                         width: 400,
                         height: 260);
                     return;
@@ -122,7 +122,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                     TMessageBox.Show(
                         Properties.Resources.RequirementAssociation,
                         Properties.Resources.MsgCaseLockedByOther,
-                        showButtons: MessageBoxButton.OK,
+                        buttonType: MessageBoxButton.OK,
                         width: 400,
                         height: 260);
                     return;
@@ -136,7 +136,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                         TMessageBox.Show(
                             Properties.Resources.RequirementAssociation,
                             update.Message,
-                            showButtons: MessageBoxButton.OK,
+                            buttonType: MessageBoxButton.OK,
                             width: 400,
                             height: 260);
                         return;
@@ -152,7 +152,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                         TMessageBox.Show(
                             Properties.Resources.RequirementAssociation,
                             Properties.Resources.MsgNeedLockFirst,
-                            showButtons: MessageBoxButton.OK,
+                            buttonType: MessageBoxButton.OK,
                             width: 400,
                             height: 260);
                         return;

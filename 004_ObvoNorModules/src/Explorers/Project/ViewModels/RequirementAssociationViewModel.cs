@@ -1,4 +1,3 @@
-using HandyControl.Tools.Extension;
 using PlatformSdks.Interface;
 using PlatformSdks.Model;
 using System.ComponentModel.Composition;

@@ -209,6 +209,50 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
         this.LoadTreeAsync();
     }
 
+    /// <summary>
+    /// Loads the signal tree from the JSON signal files of the folder.
+    /// </summary>
+    public void LoadData(string folder)
+    {
+        TempPath = folder;
+        this.LoadTreeAsync();
+    }
+
+    /// <summary>
+    /// Loads the signals of a remote project's resources folder.
+    /// </summary>
+    public void ReadEesConfigFiles(string resourcesFolder)
+    {
+        LoadData(resourcesFolder);
+    }
+
+    /// <summary>
+    /// Checks the open case documents again, so their signal steps are compared with the signals
+    /// just loaded.
+    /// </summary>
+    public void RefreshAllLinkedSignalValue()
+    {
+        var caseCheckService = IoC.Get<Modules.Message.ICaseCheckService>();
+        foreach (var document in m_Shell.Documents.OfType<PersistedDocument>())
+        {
+            caseCheckService.CheckFile(document.FilePath);
+        }
+    }
+
+    /// <summary>
+    /// The signal files of the source folder, offered for selection.
+    /// </summary>
+    public BindableCollection<string> FillSheetFiles { get; } = new BindableCollection<string>();
+
+    public void LoadFillSheetFileComboBoxItemsSource()
+    {
+        FillSheetFiles.Clear();
+        if (Directory.Exists(TempPath))
+        {
+            FillSheetFiles.AddRange(Directory.GetFiles(TempPath, "*.json").Select(Path.GetFileName));
+        }
+    }
+
     public void Expand()
     {
         Explorer.TreeGridView?.ExpandAllNodes();

@@ -19,16 +19,16 @@ namespace ObvoNor.Modules.Message.Services.Extensions
         {
             // When the selected method resolves in the library, its arguments are compared; the
             // selection is validated again below regardless of that result.
-            if (CaseCheckHelper.ValidateSelection(context, method, out MethodInfo libraryMethod))
+            if (CaseCheckHelper.TryGetMethodDefinition(context, method, out MethodInfo libraryMethod))
             {
                 CheckMethodDefinition(context, method, libraryMethod);
             }
 
-            CaseCheckHelper.ValidateSelection(context, method);
+            CaseCheckHelper.CheckArguments(context, method);
 
             if (valueEnabled)
             {
-                CaseCheckHelper.ValidateRuntimeVariableCode(context, variable, MessageResourceText.SaveVariable);
+                CaseCheckHelper.CheckVariableUsage(context, variable, MessageResourceText.SaveVariable);
             }
         }
 
@@ -47,11 +47,11 @@ namespace ObvoNor.Modules.Message.Services.Extensions
             var caseArguments = caseMethod?.Arguments ?? new List<ArgumentInfo>();
             var libraryArguments = libraryMethod?.Arguments ?? new List<ArgumentInfo>();
             // Falls back to the current object's name when the case method has no name.
-            var methodName = caseMethod?.Name ?? CaseCheckHelper.GetObjectName(context.CurrentObject);
+            var methodName = caseMethod?.Name ?? CaseCheckHelper.GetStepName(context.Step);
 
             if (caseArguments.Count != libraryArguments.Count)
             {
-                CaseCheckHelper.AddCheckMessage(
+                CaseCheckHelper.AddMessage(
                     context,
                     MessageType.Warning,
                     MessageResourceText.GetMethodArgumentCountMismatch(
@@ -85,7 +85,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
 
             if (!TextEquals(caseArgument.Name, libraryArgument.Name))
             {
-                CaseCheckHelper.AddCheckMessage(
+                CaseCheckHelper.AddMessage(
                     context,
                     MessageType.Warning,
                     MessageResourceText.GetMethodArgumentNameMismatch(
@@ -99,7 +99,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
 
             if (!TextEquals(caseArgument.DataType, libraryArgument.DataType))
             {
-                CaseCheckHelper.AddCheckMessage(
+                CaseCheckHelper.AddMessage(
                     context,
                     MessageType.Warning,
                     MessageResourceText.GetMethodArgumentTypeMismatch(

@@ -10,8 +10,8 @@ namespace ObvoNor.Modules.Message.Services.Extensions
         /// </summary>
         internal static void CheckBitExtract(this BitExtractStepModel step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(context, step.Expression, MessageResourceText.EvaluateExpression);
-            CaseCheckHelper.ValidateRuntimeVariableCode(
+            CaseCheckHelper.CheckSignalSource(context, step.Expression, MessageResourceText.EvaluateExpression);
+            CaseCheckHelper.CheckVariableExpression(
                 context,
                 step.SaveIn,
                 MessageResourceText.SaveVariable

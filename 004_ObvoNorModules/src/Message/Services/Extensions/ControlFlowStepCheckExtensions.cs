@@ -10,17 +10,17 @@ namespace ObvoNor.Modules.Message.Services.Extensions
     {
         internal static void Check(this IfDefStepModel step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(context, step.Expression, MessageResourceText.EvaluateExpression);
+            CaseCheckHelper.CheckSignalSource(context, step.Expression, MessageResourceText.EvaluateExpression);
         }
 
         internal static void Check(this IfThenElseStepModel step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(context, step.Condition, MessageResourceText.IfCondition);
+            CaseCheckHelper.CheckSignalSource(context, step.Condition, MessageResourceText.IfCondition);
         }
 
         internal static void Check(this WhileStepModel step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(
+            CaseCheckHelper.CheckSignalSource(
                 context,
                 step.WhileCondition,
                 MessageResourceText.WhileRepeatCondition
@@ -29,7 +29,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
 
         internal static void Check(this SwitchCaseStepModel step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(
+            CaseCheckHelper.CheckSignalSource(
                 context,
                 step.Expression,
                 MessageResourceText.EvaluateExpression
@@ -41,7 +41,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
         /// </summary>
         internal static void Check(this SwitchCaseItem step, CaseCheckContext context)
         {
-            CaseCheckHelper.ValidateExpressionCode(context, step.Condition, MessageResourceText.IfCondition);
+            CaseCheckHelper.CheckSignalSource(context, step.Condition, MessageResourceText.IfCondition);
         }
     }
 }

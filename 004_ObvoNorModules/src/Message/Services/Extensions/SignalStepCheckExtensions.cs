@@ -14,10 +14,10 @@ namespace ObvoNor.Modules.Message.Services.Extensions
             var mappingContent = step.MappingLabel?.Text;
             if (string.IsNullOrWhiteSpace(mappingContent))
             {
-                CaseCheckHelper.AddCheckMessage(
+                CaseCheckHelper.AddMessage(
                     context,
                     MessageType.Error,
-                    MessageResourceText.GetSignalMappingEmpty(CaseCheckHelper.GetObjectName(context.CurrentObject))
+                    MessageResourceText.GetSignalMappingEmpty(CaseCheckHelper.GetStepName(context.Step))
                 );
             }
             else
@@ -27,15 +27,15 @@ namespace ObvoNor.Modules.Message.Services.Extensions
                 var signal = step.MappingLabel?.Content as SignalInfo;
                 if (signal == null || string.IsNullOrWhiteSpace(signal.Source))
                 {
-                    CaseCheckHelper.AddCheckMessage(
+                    CaseCheckHelper.AddMessage(
                         context,
                         MessageType.Error,
                         MessageResourceText.GetSignalMappingInvalid(mappingContent)
                     );
                 }
-                else if (!context.Signals.Contains(CaseCheckHelper.BuildSignalPath(mappingContent, signal.Source)))
+                else if (!context.Methods.Contains(CaseCheckHelper.GetQualifiedName(mappingContent, signal.Source)))
                 {
-                    CaseCheckHelper.AddCheckMessage(
+                    CaseCheckHelper.AddMessage(
                         context,
                         MessageType.Error,
                         MessageResourceText.GetSignalPathNotFound(mappingContent, signal.Source)
@@ -48,9 +48,9 @@ namespace ObvoNor.Modules.Message.Services.Extensions
             var mappedSignal = step.MappingLabel?.Content as SignalInfo;
             if (mappedSignal != null)
             {
-                if (!TryGetSignalDataType(mappedSignal, context.SignalDataTypes, out var expectedDataType))
+                if (!TryGetSignalDataType(mappedSignal, context.Signals, out var expectedDataType))
                 {
-                    CaseCheckHelper.AddCheckMessage(
+                    CaseCheckHelper.AddMessage(
                         context,
                         MessageType.Error,
                         MessageResourceText.GetSignalDefinitionNotFound(
@@ -60,7 +60,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
                 }
                 else if (IsSignalDataTypeMismatch(mappedSignal.DataType, expectedDataType))
                 {
-                    CaseCheckHelper.AddCheckMessage(
+                    CaseCheckHelper.AddMessage(
                         context,
                         MessageType.Warning,
                         MessageResourceText.GetSignalDataTypeMismatch(
@@ -74,18 +74,18 @@ namespace ObvoNor.Modules.Message.Services.Extensions
 
             if (step.ValueEnabled)
             {
-                CaseCheckHelper.ValidateRuntimeVariableCode(context, step.Variable, MessageResourceText.SaveVariable);
+                CaseCheckHelper.CheckVariableUsage(context, step.Variable, MessageResourceText.SaveVariable);
             }
 
             if (step.ExpectationEnabled)
             {
                 // Expectation and deviation are only checked when the expectation is turned on.
-                CaseCheckHelper.ValidateExpressionCode(
+                CaseCheckHelper.CheckSignalSource(
                     context,
                     step.ExpectationValue,
                     MessageResourceText.SignalExpectation
                 );
-                CaseCheckHelper.ValidateExpressionCode(
+                CaseCheckHelper.CheckSignalSource(
                     context,
                     step.DeviationValue,
                     MessageResourceText.SignalDeviation
@@ -102,7 +102,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
             out string dataType
         )
         {
-            foreach (var signalPath in CaseCheckHelper.GetSignalPaths(signal))
+            foreach (var signalPath in CaseCheckHelper.GetVariableReferences(signal))
             {
                 if (signals.TryGetValue(signalPath, out dataType))
                 {

@@ -8,6 +8,7 @@ using System.Windows;
 
 namespace ObvoNor.Framework.Attributes
 {
+    using Resources = ObvoNor.Properties.Resources;
     /// <summary>
     /// 使用资源文件的代码进行输出消息提示到对话框
     /// </summary>

@@ -6,6 +6,7 @@ using ObvoNor.Properties;
 
 namespace ObvoNor.Framework.Attributes
 {
+    using Resources = ObvoNor.Properties.Resources;
     /// <summary>
     /// 输出信息到日志的AOP
     /// </summary>

@@ -393,7 +393,7 @@ public static class DelayedExpressionValidation
             }
         }
 
-        return ExpressionValidator.Evaluate(expressionText, GetValidationVariables(meta));
+        return ExpressionValidator.VaildExpression(expressionText, GetValidationVariables(meta));
     }
 
     /// <summary>

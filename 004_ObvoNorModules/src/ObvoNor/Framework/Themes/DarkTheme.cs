@@ -6,6 +6,7 @@ using Solbevex.Framework.Core.Properties;
 
 namespace ObvoNor.Framework.Themes
 {
+    using Resources = Solbevex.Framework.Core.Properties.Resources;
     /// <summary>
     /// Exported as ITheme so MEF discovers it among available themes.
     /// </summary>

@@ -5,6 +5,7 @@ using Solbevex.Framework.Core.Framework.Themes;
 using Solbevex.Framework.Core.Properties;
 
 namespace ObvoNor.Framework.Themes;
+using Resources = Solbevex.Framework.Core.Properties.Resources;
 
 /// <summary>
 /// MEF exports this class as an ITheme, so it is found by composition rather than created directly.

@@ -1,0 +1,27 @@
+namespace ObvoNor
+{
+    public static partial class AppConst
+    {
+        /// <summary>
+        /// Format of the creation time written into a case's platform information, as in the
+        /// project explorer's paste.
+        /// </summary>
+        public static string DateTimeFormat => Tsp.AutoTest.StringExtensions.Aw();
+
+        /// <summary>
+        /// Replaces the working-copy folder when a case path becomes part of its hyperlink, as in
+        /// the project explorer's paste.
+        /// </summary>
+        public static string RepoDir => Tsp.AutoTest.StringExtensions.Zj();
+
+        /// <summary>
+        /// Id of the test-case custom field that holds the test bench id.
+        /// </summary>
+        public const string Custom_BenchID = "benchId";
+
+        /// <summary>
+        /// Put before ".用例文件" to form the extension of the files whose required fields are checked on submit.
+        /// </summary>
+        public const string FileExtension = "";
+    }
+}
