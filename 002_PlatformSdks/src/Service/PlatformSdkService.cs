@@ -39,7 +39,7 @@ namespace PlatformSdks.Service
             {
                 // Any other code, including 0 and negative values, throws instead of returning
                 // null.
-                throw new System.Exception("Known Platform type: " + type);
+                throw new System.Exception("Unknown Platform type: " + type);
             }
         }
     }

@@ -66,12 +66,13 @@ namespace PlatformSdks.Utility
             string testCaseUri = null;
             string testCaseType = null;
             string testCaseDescription = null;
+            string assignee = null;
             List<string> requirementIds = new List<string>();
             List<string> hyperlinks = new List<string>();
             var testCaseInfoNode = doc.SelectSingleNode("//AttachedFields/TestCaseInfo");
             if (testCaseInfoNode != null)
             {
-                var assignee = GetNodeValue(testCaseInfoNode, "Assignee");
+                assignee = GetNodeValue(testCaseInfoNode, "Assignee");
                 testCaseId = GetNodeValue(testCaseInfoNode, "TestCaseId"); // 测试用例ID  
                 testCaseUri = GetNodeValue(testCaseInfoNode, "TestCaseUri");
                 testCaseName = GetNodeValue(testCaseInfoNode, "TestCaseName"); // 测试用例名称  
@@ -116,6 +117,7 @@ namespace PlatformSdks.Utility
                 TestCaseName = testCaseName,
                 TestCaseType = testCaseType,
                 Description = testCaseDescription,
+                Assignee = assignee,
                 TestSteps = testSteps,
                 CustomFields = customFields,
                 RelatedRequirementIds = requirementIds,

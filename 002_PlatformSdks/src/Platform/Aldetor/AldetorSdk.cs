@@ -719,7 +719,7 @@ namespace PlatformSdks.Platform.Aldetor
                                 string stepNumber = step.StepNumber?.ToString();
                                 string stepDescription = step.StepDescription?.ToString();
                                 string expectedResult = step.ExpectedResult?.ToString();
-                                string actualResult = step.ActualResult?.ToString()??"";
+                                string actualResult = stepResult.ActualResult?.ToString()??"";
                                 string verdict = stepResult.Verdict?.ToString();
                                 
                                 Text comment = new Text { content = actualResult, type = "text/html" };

@@ -106,7 +106,7 @@ namespace PlatformSdks.Platform.Polarion
                 throw new IOException($"读取配置文件时发生 I/O 错误: {ex.Message}", ex);
             }
 
-            return new OperateResult { Success = false, OperationTime = DateTime.Now };
+            return new OperateResult { Success = true, OperationTime = DateTime.Now };
         }
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace PlatformSdks.Platform.Polarion
         /// <returns>注销结果</returns>
         public async Task<OperateResult> LogoutAsync()
         {
-            await proxy.LogoutAsync();
-            return new OperateResult { Success = false, OperationTime = DateTime.Now };
+            var ret = await proxy.LogoutAsync();
+            return new OperateResult { Success = ret, OperationTime = DateTime.Now };
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace PlatformSdks.Platform.Polarion
 
                                 var comment = new PlatformSdks.Platform.Polarion.Generated.TestManagement.Text()
                                 {
-                                    content = manualSplit + manualSplit + stepNumber.Replace(Environment.NewLine, manualSplit),
+                                    content = manualSplit + manualSplit + (stepDto.ActualResult ?? "").Replace(Environment.NewLine, manualSplit),
                                     type = "text/html"
                                 };
 
@@ -457,6 +457,8 @@ namespace PlatformSdks.Platform.Polarion
                             record.result = testRecordResult;
 	                        record.duration = caseDto.Duration;
                             record.executed = caseDto.StartTime;
+                            record.durationSpecified = true;
+                            record.executedSpecified = true;
 
                             // The executor URI is cleared so that it is not taken from the record
                             // as it was read from the server.
@@ -507,7 +509,12 @@ namespace PlatformSdks.Platform.Polarion
         {
             // Exceptions from the upload propagate to the caller. Success is returned only when
             // the call completes.
-            await proxy.AddFileToTestRunAsAttachmentAsync(request.taskId, request.filePath, request.fileName, request.displayName);
+            var testRun = await proxy.GetTestRunByIdAsync(request.projectId, request.taskId);
+            if (testRun == null)
+            {
+                return new OperateResult { Success = false, Message = "测试执行不存在" };
+            }
+            await proxy.AddFileToTestRunAsAttachmentAsync(testRun.uri, request.filePath, request.fileName, request.displayName);
             return new OperateResult { Success = true };
         }
 

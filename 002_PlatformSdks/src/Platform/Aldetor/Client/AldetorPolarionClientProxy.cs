@@ -726,12 +726,11 @@ namespace PlatformSdks.Platform.Aldetor.Client
                     {
                         foreach (Custom custom in workItem.customFields)
                         {
-                            // A work item that keeps its steps in a custom field named "teststeps"
-                            // (in any letter case) makes the whole method return null, even though
-                            // the test case itself was found.
+                            // A custom field named "teststeps" (in any letter case) is skipped: the
+                            // steps are read through the test management service above.
                             if (custom.key.ToLower().Equals("teststeps"))
                             {
-                                return null;
+                                continue;
                             }
 
                             if (customFieldDictionary.TryGetValue(custom.key, out EnumCustomFieldType? customFieldType))
@@ -742,7 +741,7 @@ namespace PlatformSdks.Platform.Aldetor.Client
                                     Name = customFieldType.name,
                                     Required = customFieldType.required,
                                     Type = customFieldType.type.Name,
-                                    Value = this.GetValue(custom.value, customFieldType.id)
+                                    Value = this.GetValue(custom.value, customFieldType.type.Name)
                                 };
                                 customFieldDtos.Add(dto);
                             }
@@ -1033,8 +1032,8 @@ namespace PlatformSdks.Platform.Aldetor.Client
                         if (workId.Contains("${WorkItem}"))
                         {
                             int index = workId.IndexOf("${WorkItem}", StringComparison.Ordinal);
-                            projectId = workId.Substring(0, index + 1);
-                            workId = workId.Substring(index + "${WorkItem}".Length + 1);
+                            projectId = workId.Substring(0, index);
+                            workId = workId.Substring(index + "${WorkItem}".Length);
                         }
 
                         // A URI of neither shape is looked up with an empty project id and the
@@ -2034,7 +2033,7 @@ namespace PlatformSdks.Platform.Aldetor.Client
                         value = string.IsNullOrEmpty(step.values[i].content) ? string.Empty : step.values[i].content.Trim();
                     }
 
-                    testStep.StepNumber = (i + 1).ToString();
+                    testStep.StepNumber = (testStepsResult.Count + 1).ToString();
                     if (id.Equals("description"))
                     {
                         testStep.StepDescription = value;
@@ -2406,7 +2405,7 @@ namespace PlatformSdks.Platform.Aldetor.Client
                 // The same tag list is used in ConvertXmlNodesToHtml, so both must stay in step.
                 var regex1 = new System.Text.RegularExpressions.Regex($"<{tag}(\\s[^>]*)?([^/])>", 
                     System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                processed = regex1.Replace(processed, $"<{tag}$1 />");
+                processed = regex1.Replace(processed, $"<{tag}$1$2 />");
                 
                 // 处理没有属性且没有自闭合的标签，如 <img> 或 <br>
                 var regex2 = new System.Text.RegularExpressions.Regex($"<{tag}>", 

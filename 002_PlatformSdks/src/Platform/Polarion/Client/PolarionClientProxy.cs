@@ -373,7 +373,7 @@ namespace PlatformSdks.Platform.Polarion.Client
 
         /// <summary>
         /// Unlike the bulk query, this reads the steps through the test management service and also
-        /// collects the ids of forward-linked items whose type is in
+        /// collects the URIs of forward-linked items whose type is in
         /// PolarionConfig.RequirementTypes.
         /// </summary>
         public async Task<TestCaseDto> QueryTestcaseItemAsync(string projectId, string testcaseId)
@@ -421,7 +421,7 @@ namespace PlatformSdks.Platform.Polarion.Client
 
                                 if (PolarionConfig.RequirementTypes.Contains(requirement.type.id))
                                 {
-                                    requirementIds.Add(requirement.id);
+                                    requirementIds.Add(requirement.uri);
                                 }
                             }
                         }
@@ -703,7 +703,7 @@ namespace PlatformSdks.Platform.Polarion.Client
             {
                 if (await HasTimedOutAsync(ex))
                 {
-                    return await QueryTestCasesAsync(projectId, type, id, idField, null);
+                    return await QueryTestCasesAsync(projectId, type, id, idField, roleId);
                 }
             }
             return list;
@@ -736,8 +736,8 @@ namespace PlatformSdks.Platform.Polarion.Client
                         if (workItemId.Contains( @"${WorkItem}"))
                         {
                             var index = workItemId.IndexOf(@"${WorkItem}", StringComparison.Ordinal);
-                            projectId = workItemId.Substring(0, index + 1);
-                            workItemId = workItemId.Substring(index + ("${WorkItem}").Length + 1);
+                            projectId = workItemId.Substring(0, index);
+                            workItemId = workItemId.Substring(index + ("${WorkItem}").Length);
                         }
 
                         var response = await polarionClient.GetTrackerClient().getWorkItemByIdAsync(projectId, workItemId);
@@ -1194,7 +1194,7 @@ namespace PlatformSdks.Platform.Polarion.Client
                     var key = testSteps.keys[i].id;
                     var text = string.IsNullOrEmpty(step.values[i].content) ? null : step.values[i].content.Trim();
 
-                    testStepDto.StepNumber = (i + 1).ToString();
+                    testStepDto.StepNumber = (testStepDtoList.Count + 1).ToString();
 
                     if (key.Equals("description"))
                     {
@@ -1233,7 +1233,7 @@ namespace PlatformSdks.Platform.Polarion.Client
                     var key = steps.keys[i].id;
 
                     var text = string.IsNullOrEmpty(step.values[i].content) ? null : step.values[i].content.Trim();
-                    testStepDto.StepNumber = (i + 1).ToString();
+                    testStepDto.StepNumber = (testStepDtoList.Count + 1).ToString();
 
                     if (key.Equals("description"))
                     {
