@@ -47,21 +47,10 @@ namespace ObvoNor.Modules.Configurations.ViewModels
         /// </summary>
         public TestConfigurationViewModel()
         {
-            // The same fixed path is used by DoSave, so the settings read here and the ones
-            // written there stay in one file whatever path the document is opened from.
-            var configFilePath =
-                @"D:\code\InMotion\trunk\src\InMotion\Config\ObvoNor\TestConfiguration.config";
-            if (File.Exists(configFilePath))
-            {
-                this.model = XmlSerialize<TestConfigurationModel>.Read(configFilePath);
-            }
-            else
-            {
-                // With no file yet, ReportInfos is created up front so the add and delete methods
-                // can use it without a null check; Mappings and Constants stay null.
-                this.model = new TestConfigurationModel();
-                this.model.ReportInfos = new System.Collections.ObjectModel.ObservableCollection<ReportInfoItemModel>();
-            }
+            // Until a file is loaded, ReportInfos is created up front so the add and delete methods
+            // can use it without a null check; Mappings and Constants stay null.
+            this.model = new TestConfigurationModel();
+            this.model.ReportInfos = new System.Collections.ObjectModel.ObservableCollection<ReportInfoItemModel>();
         }
 
         #endregion
@@ -194,7 +183,11 @@ namespace ObvoNor.Modules.Configurations.ViewModels
         /// </summary>
         protected override Task DoLoad(string filePath)
         {
-            // Loading is done in the constructor, so the file path passed here is not used.
+            // A file with no settings written yet keeps the empty model.
+            if (File.Exists(filePath))
+            {
+                this.Model = XmlSerialize<TestConfigurationModel>.Read(filePath);
+            }
             return Task.CompletedTask;
         }
 
@@ -212,11 +205,7 @@ namespace ObvoNor.Modules.Configurations.ViewModels
         /// <param name="filePath">文件路径</param>
         protected override Task DoSave(string filePath)
         {
-            var configFilePath =
-                @"D:\code\InMotion\trunk\src\InMotion\Config\ObvoNor\TestConfiguration.config";
-            // The path given by the caller is ignored; the model is always written to the fixed
-            // file.
-            XmlSerialize<TestConfigurationModel>.Write(this.model, configFilePath);
+            XmlSerialize<TestConfigurationModel>.Write(this.model, filePath);
             return Task.CompletedTask;
         }
 

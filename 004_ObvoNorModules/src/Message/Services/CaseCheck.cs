@@ -256,7 +256,7 @@ public class CaseCheck : ICheck
             // Names that differ only by case are merged here, so one signal's own aliases never
             // warn. The same name coming from a different signal reaches AddSignalType and raises
             // a duplicate warning.
-            foreach (var name in CaseCheckHelper.GetVariableReferences(mapping)
+            foreach (var name in CaseCheckHelper.GetSignalPaths(mapping)
                 .Distinct(StringComparer.OrdinalIgnoreCase))
             {
                 AddSignalType(
@@ -355,12 +355,10 @@ public class CaseCheck : ICheck
                 continue;
             }
 
-            // A signal-category node is yielded and its subtree is not searched, so signal nodes
-            // nested under another signal node are never collected.
-            if (string.Equals(
-                root.Category,
-                StringResources.CategorySignal,
-                StringComparison.Ordinal))
+            // A signal node is yielded and its subtree is not searched, so signal nodes nested
+            // under another signal node are never collected. The signal tree files each signal
+            // under its bus category, so a signal node is told by its content.
+            if (root.Content is SignalStepModel)
             {
                 yield return root;
                 continue;

@@ -134,6 +134,15 @@ namespace ObvoNor.Modules.Message.Services
             }
         }
 
+        /// <summary>
+        /// The paths a signal is known by: its full path, then its source, e.g. "System/Sys/A/B" and
+        /// "A.B".
+        /// </summary>
+        internal static IEnumerable<string> GetSignalPaths(SignalInfo signal)
+        {
+            return GetNameCandidates(signal.FullPath, signal.Source);
+        }
+
         internal static IEnumerable<string> GetMethodCandidates(MethodInfo method)
         {
             if (!string.IsNullOrWhiteSpace(method.Namespace)

@@ -4,9 +4,6 @@ namespace ObvoNor.Modules.Message.Views
 
     public partial class MessageView : UserControl
     {
-        /// <summary>
-        /// The markup declares no content, so this view is an empty control.
-        /// </summary>
         public MessageView()
         {
             InitializeComponent();

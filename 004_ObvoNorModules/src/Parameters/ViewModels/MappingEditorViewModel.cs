@@ -656,7 +656,7 @@ namespace ObvoNor.Modules.Parameters.ViewModels
         {
             // An unreadable or empty file gives a new empty tree; parent links are not serialized,
             // so they are rebuilt for two levels.
-            Explorer.Tree = XmlSerialize<ExplorerTree>.ReadWith(filePath) ?? new MappingTree();
+            Explorer.Tree = XmlSerialize<ExplorerTree>.ReadWith(filePath) ?? new MappingEditorTree();
             foreach (TreeItemBase node in Explorer.Tree.Children)
             {
                 foreach (TreeItemBase child in node.Children)

@@ -34,6 +34,6 @@ namespace ObvoNor.Modules.TreeGrid.Commands
         /// 导出剪切命令的键盘快捷键
         /// </summary>
         [Export]
-        public static CommandKeyboardShortcut KeyGesture = new CommandKeyboardShortcut<CutCommandDefinition>(new KeyGesture(Key.C, ModifierKeys.Control), ShortcutPriority.View);
+        public static CommandKeyboardShortcut KeyGesture = new CommandKeyboardShortcut<CutCommandDefinition>(new KeyGesture(Key.X, ModifierKeys.Control), ShortcutPriority.View);
     }
 }

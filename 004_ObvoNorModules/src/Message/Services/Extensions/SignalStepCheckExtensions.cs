@@ -102,7 +102,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
             out string dataType
         )
         {
-            foreach (var signalPath in CaseCheckHelper.GetVariableReferences(signal))
+            foreach (var signalPath in CaseCheckHelper.GetSignalPaths(signal))
             {
                 if (signals.TryGetValue(signalPath, out dataType))
                 {
