@@ -66,9 +66,13 @@ namespace ObvoNor
             public const string Hyphen = "-";
         }
 
+        /// <summary>
+        /// The byte order whose bit walk jumps from a byte's top bit to the previous byte's bit 0
+        /// (big-endian), as the bit-extract dialog offers it.
+        /// </summary>
         public static class BitExtractMode
         {
-            public const string Intelligent = "Intelligent";
+            public const string Intelligent = "BIG";
         }
 
         public static class Type

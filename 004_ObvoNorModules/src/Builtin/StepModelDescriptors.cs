@@ -22,6 +22,7 @@ namespace ObvoNor.Modules.Builtin
     /// </summary>
     public static class StepModelDescriptors
     {
+        public static readonly StepModelDescriptor Loop = new("For", "BuLoops");
         public static readonly StepModelDescriptor Return = new("Return", "BuFunction");
         public static readonly StepModelDescriptor SwitchCase = new("SwitchCase", "分支");
         public static readonly StepModelDescriptor SwitchCaxeDefault = new("Default", "分支");

@@ -12,7 +12,7 @@ namespace ObvoNor.Modules.Builtin.ViewModels;
 [Export(typeof(IFuncDialog))]
 public class BitExtractEditViewModel : DialogPage, IFuncDialog
 {
-    public string Key => nameof(ObvoNor.Modules.Builtin.Views.BitExtractEditView);
+    public string Key => Strings.FuncTipBitExtract;
 
     /// <summary>
     /// 当前阶跃节点存储的模型

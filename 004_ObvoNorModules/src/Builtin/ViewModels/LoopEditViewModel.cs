@@ -11,19 +11,19 @@ namespace ObvoNor.Modules.Builtin.ViewModels
     public class LoopEditViewModel : DialogPage, IFuncDialog
     {
         public string Key => key;
-        private readonly string key = Resources.TitleLoopEdit;
+        private readonly string key = StepModelDescriptors.Loop.Key;
         private StepTreeItem stepTreeItem;
         private object metaData;
         public LoopEditViewModel()
         {
-            DisplayName = Key;
+            DisplayName = Resources.TitleLoopEdit;
 
             // 存放属性的集合
             Settings = new Dictionary<string, object>
             {                
                 { "Width", 200},
                  { "Height", 300 },
-                { "Title", Key },
+                { "Title", Resources.TitleLoopEdit },
             };
         }
         public StepTreeItem Model

@@ -33,7 +33,7 @@ public class ReadEditViewModel : DialogPage, IFuncDialog
     /// <summary>
     /// 编辑器的唯一标识键（只读字段）。
     /// </summary>
-    private readonly string _key = "ReadEditViewModel";
+    private readonly string _key = nameof(CaseEditor.MethodEnum.Read);
 
     /// <summary>
     /// 数值比较符号列表。

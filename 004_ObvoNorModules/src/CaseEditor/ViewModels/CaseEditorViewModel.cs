@@ -1156,9 +1156,14 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
             }
         }
 
+        /// <summary>
+        /// The signal node is cloned, as a drop or a read/write step clones it, so the case's label
+        /// is not the signal explorer's own instance; the added label marks the case changed.
+        /// </summary>
         public void ExecuteMappingLocal(TreeItemBase node)
         {
-            OperateVariablesAndMapping(node);
+            OperateVariablesAndMapping(XmlSerialize<TreeItemBase>.Clone(node));
+            IsDirty = true;
         }
 
         public void ExecuteRead(TreeItemBase node)

@@ -43,10 +43,10 @@ namespace ObvoNor.Modules.Entities.TestCase
         /// </summary>
         private string deviationValue;
         /// <summary>
-        /// Default "NoneTimeLimit" means the timeout, minimum duration and polling fields are not
-        /// in effect.
+        /// Default "none" (the read dialog's word) means the timeout, minimum duration and polling
+        /// fields are not in effect.
         /// </summary>
-        private string timeOptionsType = "NoneTimeLimit";
+        private string timeOptionsType = "none";
         /// <summary>
         /// Each time value is paired with its own unit string below; both must be read together.
         /// </summary>

@@ -21,7 +21,7 @@ namespace ObvoNor.Modules.CaseEditor.Commands.LocalVariable
     [CommandHandler]
     public class DeleteVariableCommandHandler : CommandHandlerBase<DeleteVariableCommandDefinition>
     {
-        static readonly Regex regex = new Regex(@"(?:func|local|singleton)://([^/]+)", RegexOptions.Compiled);
+        static readonly Regex regex = new Regex(@"\$(\w+)", RegexOptions.Compiled);
 
         /// <summary>
         /// 运行命令

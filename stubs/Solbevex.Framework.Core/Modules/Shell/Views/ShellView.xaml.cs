@@ -1,4 +1,5 @@
-// Plain stand-in for Solbevex.Framework.Core: the shell's view; each tool pane lists the tools of its location.
+// Plain stand-in for Solbevex.Framework.Core: the shell's view; each tool pane lists the tools of its location,
+// and a click into a pane makes its item the active layout item.
 using System.Windows.Controls;
 using System.Windows.Data;
 using Solbevex.Framework.Core.Framework;
@@ -19,6 +20,14 @@ public partial class ShellView : UserControl
             RightTools.ItemsSource = ToolsAt(shell, PaneLocation.Right);
             BottomTools.ItemsSource = ToolsAt(shell, PaneLocation.Bottom);
         };
+        // The pane the user clicks into holds the active layout item, as a docking manager's active
+        // content does: tool commands act on the tool, document commands on the document.
+        foreach (var pane in new[] { LeftTools, RightTools, BottomTools, Documents })
+            pane.PreviewMouseDown += (s, e) =>
+            {
+                if (DataContext is IShell shell && ((TabControl)s).SelectedItem is ILayoutItem item)
+                    shell.ActiveLayoutItem = item;
+            };
     }
 
     private static ListCollectionView ToolsAt(IShell shell, PaneLocation location) =>
