@@ -7,8 +7,10 @@ namespace Caliburn.Micro;
 
 /// <summary>
 /// cal:Message.Attach="[Event X] = [Action Method(args)]; ..." or just "Method": on the event the
-/// method of that name on the element's DataContext runs. Arguments may be $eventArgs, $source,
-/// $dataContext or literals. Without [Event X], Click is used (MouseLeftButtonUp where there is no Click).
+/// method of that name runs on the first DataContext, from the element up its parents, that has it
+/// (so an item template reaches its view's model). Arguments may be $eventArgs, $source,
+/// $dataContext, ElementName.Property (a named element of the view) or literals. Without
+/// [Event X], Click is used (MouseLeftButtonUp where there is no Click).
 /// </summary>
 public static class Message
 {
@@ -60,10 +62,6 @@ public static class Message
 
     private static void Invoke(UIElement element, string action, RoutedEventArgs args)
     {
-        var target = (element as FrameworkElement)?.DataContext;
-        if (target == null)
-            return;
-
         var name = action;
         var arguments = Array.Empty<string>();
         var open = action.IndexOf('(');
@@ -74,8 +72,14 @@ public static class Message
                 .Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
         }
 
-        var method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
-            .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == arguments.Length);
+        object target = null;
+        MethodInfo method = null;
+        for (DependencyObject d = element; d != null && method == null; d = GetParent(d))
+        {
+            target = (d as FrameworkElement)?.DataContext;
+            method = target?.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == arguments.Length);
+        }
         if (method == null)
             return;
 
@@ -87,13 +91,34 @@ public static class Message
             {
                 "$eventargs" => args,
                 "$source" => element,
-                "$datacontext" => target,
-                _ => arguments[i].Trim('\'')
+                "$datacontext" => (element as FrameworkElement)?.DataContext,
+                _ => TryElementProperty(element, arguments[i], out var property) ? property : arguments[i].Trim('\'')
             };
             if (value is string s && parameters[i].ParameterType != typeof(string))
                 value = Convert.ChangeType(s, parameters[i].ParameterType);
             values[i] = value;
         }
         method.Invoke(target, values);
+    }
+
+    private static DependencyObject GetParent(DependencyObject d)
+    {
+        var parent = d is System.Windows.Media.Visual or System.Windows.Media.Media3D.Visual3D
+            ? System.Windows.Media.VisualTreeHelper.GetParent(d)
+            : null;
+        return parent ?? LogicalTreeHelper.GetParent(d);
+    }
+
+    /// <summary>
+    /// "Name.Property": the property of the element of that name in the view.
+    /// </summary>
+    private static bool TryElementProperty(UIElement element, string argument, out object value)
+    {
+        value = null;
+        var dot = argument.IndexOf('.');
+        if (dot <= 0 || (element as FrameworkElement)?.FindName(argument.Substring(0, dot)) is not { } named)
+            return false;
+        value = named.GetType().GetProperty(argument.Substring(dot + 1))?.GetValue(named);
+        return true;
     }
 }

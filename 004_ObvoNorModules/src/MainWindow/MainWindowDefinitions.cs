@@ -48,6 +48,6 @@ namespace ObvoNor.Modules.MainWindow
         /// <summary>
         /// The language code the language setting stores for English.
         /// </summary>
-        public const string LanguageCodeEnUs = "en_US";
+        public const string LanguageCodeEnUs = "en-US";
     }
 }

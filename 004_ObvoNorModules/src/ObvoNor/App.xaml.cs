@@ -14,6 +14,7 @@ public partial class App : Application
     protected override void OnStartup(StartupEventArgs e)
     {
         Syncfusion.Licensing.SyncfusionLicenseProvider.RegisterLicense("YOUR-SYNCFUSION-LICENSE-KEY");
+        AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
         Modules.Startup.Bootstartup bootstartup = new Modules.Startup.Bootstartup();
         base.OnStartup(e);
     }

@@ -23,7 +23,7 @@ public class Module : ModuleBase
 {
     public override void Initialize()
     {
-        IoC.Get<IMainWindowBase>().Title = ProjectDefinition.WindowTitle;
+        IoC.Get<MainWindowViewModel>().Title = ProjectDefinition.WindowTitle;
         Shell.MainMenu.AutoHide = true;
         Shell.ToolBars.Visible = true;
 

@@ -215,12 +215,12 @@ namespace ObvoNor.Modules.MainWindow.ViewModels
             var platformsVm = Caliburn.Micro.IoC.Get<IPlatFormsDialog>();
             platformsVm.Service = _platformsService;
             platformsVm.Platform = _platformsService.Platform;
+            platformsVm.SetShowMode(PlatformDialogStep.Login);
             // With these settings the dialog shows only the login step, then loads the given
             // project and bench itself once connected.
             platformsVm.LoginOnly = true;
             platformsVm.AutoLoadProjectId = projectId;
             platformsVm.AutoLoadBenchId = benchId;
-            platformsVm.SetShowMode(PlatformDialogStep.Login);
             await platformsVm.ShowDialogAsync().ConfigureAwait(true);
             if (_platformsService.DataContext.Connected)
             {

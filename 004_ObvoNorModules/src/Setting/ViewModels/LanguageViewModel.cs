@@ -13,7 +13,7 @@ namespace ObvoNor.Modules.Setting.ViewModels;
 public class LanguageViewModel : DialogPage
 {
     /// <summary>
-    /// 0 stands for "cn_zh" and 1 for "en_US"; any other saved code leaves it at 0.
+    /// 0 stands for "zh-CN" and 1 for "en-US"; any other saved code leaves it at 0.
     /// </summary>
     private int _LanguageIndex;
 
@@ -31,15 +31,15 @@ public class LanguageViewModel : DialogPage
         // Keys read by the dialog host for title and size (400 by 300).
         Settings = new Dictionary<string, object>
         {
-            { "DialogTitle", Resources.LanguageSettings },
-            { "DialogWidth", 400 },
-            { "DialogHeight", 300 }
+            { "Title", Resources.LanguageSettings },
+            { "Width", 400 },
+            { "Height", 300 }
         };
 
         switch (lang)
         {
-            case "cn_zh": LanguageIndex = 0; break;
-            case "en_US": LanguageIndex = 1; break;
+            case "zh-CN": LanguageIndex = 0; break;
+            case "en-US": LanguageIndex = 1; break;
         }
     }
 
@@ -54,11 +54,11 @@ public class LanguageViewModel : DialogPage
         switch (index)
         {
             case 0:
-                code = "cn_zh";
+                code = "zh-CN";
                 TMessageBox.Show(Resources.LanguageSettings, Resources.LanguageSettingRestart, MessageBoxButton.OK, 400, 260);
                 break;
             case 1:
-                code = "en_US";
+                code = "en-US";
                 TMessageBox.Show(Resources.LanguageSettings, Resources.LanguageSettingRestart, MessageBoxButton.OK, 400, 260);
                 break;
         }

@@ -55,7 +55,6 @@ public class Command : PropertyChangedBase
         CommandDefinition = commandDefinition;
         text = commandDefinition.Text;
         toolTip = commandDefinition.ToolTip;
-        iconSource = commandDefinition.IconSource;
     }
 
     public CommandDefinitionBase CommandDefinition { get; }
@@ -68,7 +67,10 @@ public class Command : PropertyChangedBase
 
     public string ToolTip { get => toolTip; set => Set(ref toolTip, value); }
 
-    public Uri IconSource { get => iconSource; set => Set(ref iconSource, value); }
+    /// <summary>
+    /// Read from the definition when first asked (the views of these stand-ins show text only).
+    /// </summary>
+    public Uri IconSource { get => iconSource ??= CommandDefinition.IconSource; set => Set(ref iconSource, value); }
 
     public object Tag { get => tag; set => Set(ref tag, value); }
 

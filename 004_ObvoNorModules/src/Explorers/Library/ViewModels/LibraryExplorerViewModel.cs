@@ -443,7 +443,7 @@ public class LibraryExplorerViewModel : Tool, IInsertOperateController, IRefresh
 
     protected override void OnViewLoaded(object view)
     {
-        Explorer.AttachToolBars("ExploreLibraryToolBar");
+        Explorer.AttachToolBars(LanguageExplorer.Library);
         Explorer.ViewLoaded += OnViewLoadedHandler;
     }
 
@@ -536,7 +536,7 @@ public class LibraryExplorerViewModel : Tool, IInsertOperateController, IRefresh
         var contextMenuBuilder = IoC.Get<Solbevex.Framework.Core.Modules.MainMenu.IContextMenuBuilder>();
         // The menu is rebuilt on every right-click, and only the children of the first top-level
         // entry are shown.
-        contextMenuBuilder.BuildMenu("ExploreLibraryMenu", contextMenu);
+        contextMenuBuilder.BuildMenu("LibraryContextMenu", contextMenu);
         // 挂载动态菜单资源
         Explorer.ContextMenu.ItemsSource = contextMenu.FirstOrDefault()?.Children;
     }

@@ -8,8 +8,9 @@ using Solbevex.Framework.Core.Modules.ToolBars.Models;
 namespace Solbevex.Framework.Core.Modules.ToolBars.ViewModels;
 
 /// <summary>
-/// Setting Name builds Items: one toolbar per exported ToolBarDefinition of that Name, holding the
-/// command items of its groups, in sort order. Each IoC.Get gives a new instance.
+/// Setting Name builds Items: one toolbar per exported ToolBarDefinition of that Name outside a
+/// tray (a tray's toolbars are the shell's), holding the command items of its groups, in sort
+/// order. Each IoC.Get gives a new instance.
 /// </summary>
 [Export]
 [PartCreationPolicy(CreationPolicy.NonShared)]
@@ -32,13 +33,12 @@ public class ToolBarsViewModel : ViewAware, IToolBars
         set
         {
             Set(ref name, value);
-            Build(d => d.Name == value);
+            Build(d => d.Name == value && d.Tray == null);
         }
     }
 
     internal void Build(Func<ToolBarDefinition, bool> select)
     {
-        var commandService = IoC.Get<ICommandService>();
         var groups = IoC.GetAll<ToolBarItemGroupDefinition>().ToList();
         var items = IoC.GetAll<ToolBarItemDefinition>().ToList();
         var toolBars = groups.Select(g => g.ToolBar).Concat(IoC.GetAll<ToolBarDefinition>())
@@ -57,8 +57,10 @@ public class ToolBarsViewModel : ViewAware, IToolBars
                     var definition = item.CommandDefinition;
                     if (definition == null)
                         continue;
-                    var command = commandService.GetCommand(definition);
-                    model.Add(new CommandToolBarItem(command, commandService.GetTargetableCommand(command)));
+                    // Each toolbar item has its own Command, so the Tag an explorer sets on its
+                    // toolbar's commands targets that explorer alone.
+                    var command = new Command(definition);
+                    model.Add(new CommandToolBarItem(command, new TargetableCommand(command)));
                 }
             }
             Items.Add(model);

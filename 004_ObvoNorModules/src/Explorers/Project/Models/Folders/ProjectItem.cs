@@ -36,8 +36,6 @@ namespace ObvoNor.Modules.Explorers.Project.Models.Folders
                 Directory.CreateDirectory(caseFolderPath);
             }
 
-            // Only the cases folder is added as a child; the Parameters folder is created but not
-            // shown here.
             CaseFolderItem caseFolderItem = new CaseFolderItem(caseFolderPath)
             {
                 IsFixable = true,
@@ -46,6 +44,13 @@ namespace ObvoNor.Modules.Explorers.Project.Models.Folders
             // The cases folder loads eagerly, so constructing a project reads the whole case tree.
             caseFolderItem.LoadChildren();
             Children.Add(caseFolderItem);
+            ParameterFolderItem parameterFolderItem = new ParameterFolderItem(parameterFolderPath)
+            {
+                IsFixable = true,
+            };
+            parameterFolderItem.Parent = this;
+            parameterFolderItem.LoadChildren();
+            Children.Add(parameterFolderItem);
             IsFixable = true;
         }
 
