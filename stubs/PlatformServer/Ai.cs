@@ -91,7 +91,8 @@ public static class Ai
 
     /// <summary>
     /// Breaks the message into test steps, one per sentence or line; a message of fewer than
-    /// three words gets a question back instead. Both sides are kept as the run's history.
+    /// three words gets a question back instead. Both sides are kept as the run's history, the
+    /// answer as the program reads it back: {"message_type": "C" (steps) or "A" (text), "data": …}.
     /// </summary>
     static async Task<(JsonObject Reply, JsonArray History)> Chat(Store store, string project, HttpRequest request)
     {
@@ -103,12 +104,13 @@ public static class Ai
         string said;
         if (message.Split(' ', StringSplitOptions.RemoveEmptyEntries).Length < 3)
         {
-            said = "Please describe the requirement to test in a full sentence.";
-            reply = new JsonObject { ["type"] = "interactive", ["content"] = said };
+            reply = new JsonObject { ["type"] = "interactive", ["content"] = "Please describe the requirement to test in a full sentence." };
+            said = new JsonObject { ["message_type"] = "A", ["data"] = reply["content"].ToString() }.ToJsonString();
         }
         else
         {
             var steps = new JsonArray();
+            var kept = new JsonArray();
             for (int i = 0; i < parts.Length; i++)
             {
                 steps.Add(new JsonObject
@@ -118,8 +120,9 @@ public static class Ai
                     ["stepDescription"] = parts[i],
                     ["stepExpectedResult"] = "Confirmed: " + parts[i]
                 });
+                kept.Add(new JsonObject { ["step_number"] = i + 1, ["step_cm"] = "Step " + (i + 1), ["step_desc"] = parts[i], ["expected"] = "Confirmed: " + parts[i] });
             }
-            said = steps.ToJsonString();
+            said = new JsonObject { ["message_type"] = "C", ["data"] = kept }.ToJsonString();
             reply = new JsonObject { ["type"] = "testcase", ["content"] = steps };
         }
         var history = new JsonArray();

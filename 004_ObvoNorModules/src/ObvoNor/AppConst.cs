@@ -18,10 +18,5 @@ namespace ObvoNor
         /// Id of the test-case custom field that holds the test bench id.
         /// </summary>
         public const string Custom_BenchID = "benchId";
-
-        /// <summary>
-        /// Put before ".用例文件" to form the extension of the files whose required fields are checked on submit.
-        /// </summary>
-        public const string FileExtension = "";
     }
 }

@@ -19,7 +19,7 @@ public static class ContextMenuDefinition
     /// The third argument ties this menu to a tree node type by its enum name, so renaming
     /// TreeNodeType members changes which nodes get this menu.
     /// </summary>
-    [Export("RequirementFolderContextMenu")]
+    [Export("RequirementFolderItemContextMenu")]
     public static readonly MenuDefinition RequirementFolderContextMenu = new MenuDefinition(DocumentsContextMenuBar, 0, TreeNodeType.RequirementFolder.ToString());
     #region 【需求文件夹】右键菜单
     /// <summary>
@@ -53,7 +53,7 @@ public static class ContextMenuDefinition
     /// Each node type has its own named export; the name is the key other code asks for, so it must
     /// stay unique and match exactly.
     /// </summary>
-    [Export("RequirementFileContextMenu")]
+    [Export("RequirementFileItemContextMenu")]
     public static readonly MenuDefinition RequirementFileContextMenu = new MenuDefinition(DocumentsContextMenuBar, 0, TreeNodeType.RequirementFile.ToString());
 
     [Export]
@@ -70,7 +70,7 @@ public static class ContextMenuDefinition
     public static readonly MenuItemDefinition OpenRequirementFileInFolderMenuItem = new CommandMenuItemDefinition<OpenInFolderCommandDefinition>(RequirementFileMenuGroup, 2);
     #endregion
 
-    [Export("TsfmuFolderContextMenu")]
+    [Export("TsfmuFolderItemContextMenu")]
     public static readonly MenuDefinition TsfmuFolderContextMenu = new MenuDefinition(DocumentsContextMenuBar, 0, TreeNodeType.TsfmuFolder.ToString());
     #region 【Tsfmu文件夹】右键菜单
     [Export]
@@ -86,7 +86,7 @@ public static class ContextMenuDefinition
     public static readonly MenuItemDefinition OpenTsfmuFolderInFolderMenuItem = new CommandMenuItemDefinition<OpenInFolderCommandDefinition>(TsfmuFolderMenuGroup, 4);
     #endregion
     #region 【TSFMU文件】右键菜单
-    [Export("TsfmuFileContextMenu")]
+    [Export("TsfmuFileItemContextMenu")]
     public static readonly MenuDefinition TsfmuFileContextMenu = new MenuDefinition(DocumentsContextMenuBar, 0, TreeNodeType.TsfmuFile.ToString());
 
     [Export]

@@ -79,9 +79,10 @@ namespace ObvoNor.Modules.Platforms.Interface
         public const string RequirementFolder = "Requirements";
 
         /// <summary>
-        /// Folder searched for the case named by a launch link, and left out of a first commit.
+        /// Folder searched for the case named by a launch link (the cases of a working copy), and left
+        /// out of a first commit, whose local project keeps its cases under ConstPath.CaseRepositories.
         /// </summary>
-        public const string DefaultProjectsFolder = ProjectFolder;
+        public static readonly string DefaultProjectsFolder = CasesFolder;
 
         /// <summary>
         /// Replaces the repository URL at the start of a case hyperlink to give the path inside the
@@ -95,7 +96,7 @@ namespace ObvoNor.Modules.Platforms.Interface
 
         public const string OldSlash = "/";
 
-        public const string NewSlash = "\\";
+        public static readonly string NewSlash = Path.DirectorySeparatorChar.ToString();
 
         public const string RepositoryRootGitCommand = "rev-parse --show-toplevel";
 

@@ -301,7 +301,7 @@ namespace ObvoNor.Modules.Platforms.Services
                         p.TsProjectList.Any(p => !string.IsNullOrEmpty(p.ProjectId) && p.ProjectId.Equals(projectId)));
 
                     // 获取失败或者没有对应的spm库
-                    if (benchDto == null || benchDto.TsProjectList.First().RepoUrl == null)
+                    if (benchDto == null || benchDto.TsProjectList.First(p => p.ProjectId == projectId).RepoUrl == null)
                     {
                         return new CommitLocalProjectResult
                         {
@@ -313,7 +313,7 @@ namespace ObvoNor.Modules.Platforms.Services
                     // 执行第一次提交
                     var commitResult = await this.Platform.FirstCommitAsync(new GitCommitRequest
                     {
-                        RemoteUrl = benchDto.TsProjectList.First().RepoUrl,
+                        RemoteUrl = benchDto.TsProjectList.First(p => p.ProjectId == projectId).RepoUrl,
                         LocalPath = directoryPath,
                         PersonalAccessToken = this.Configuration.GitToken,
                         GitExePath = this.Configuration.GitPath
@@ -711,11 +711,10 @@ namespace ObvoNor.Modules.Platforms.Services
 
                 if (string.IsNullOrEmpty(testCaseFile))
                 {
-                    // Shown from a thread-pool thread, because this whole method runs inside
-                    // Task.Run.
-                    TMessageBox.Show(PlatformsResources.MsgOpenCaseFileFailed,
+                    // This whole method runs inside Task.Run, so the box is shown on the UI thread.
+                    Application.Current.Dispatcher.Invoke(() => TMessageBox.Show(PlatformsResources.MsgOpenCaseFileFailed,
                         string.Format(PlatformsResources.MsgTestCaseIdNotFound, testCaseId),
-                        MessageBoxButton.OK, 500d, 320d);
+                        MessageBoxButton.OK, 500d, 320d));
                     return;
                 }
 
@@ -1594,7 +1593,7 @@ namespace ObvoNor.Modules.Platforms.Services
             // The returned list, however, keeps only project files with the Ttp extension.
             foreach ((char indexStatus, char workTreeStatus, string pathText) in this.ParseGitPorcelainStatus(statusText))
             {
-                string fullPath = NormalizePath(Path.Combine(repositoryRoot, pathText.Replace('/', '\\')));
+                string fullPath = NormalizePath(Path.Combine(repositoryRoot, pathText.Replace('/', Path.DirectorySeparatorChar)));
 
                 // Git reports paths relative to the working-tree root, which may lie above
                 // RepositoryPath. Entries outside RepositoryPath are ignored.
@@ -2802,6 +2801,7 @@ namespace ObvoNor.Modules.Platforms.Services
             }
 
             this._aiInitializeResult += message;
+            this.NotifyOfPropertyChange(nameof(this.AiInitializeResult));
         }
     }
 }

@@ -558,6 +558,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
             var eventName = e.Event?.Trim() ?? string.Empty;
             return IsCompletedResponse(e)
                    || string.Equals(type, "confirm", StringComparison.OrdinalIgnoreCase)
+                   || string.Equals(type, "interactive", StringComparison.OrdinalIgnoreCase)
                    || string.Equals(type, "completed", StringComparison.OrdinalIgnoreCase)
                    || (string.Equals(type, "stage", StringComparison.OrdinalIgnoreCase)
                        && (string.Equals(eventName, "confirm", StringComparison.OrdinalIgnoreCase)
@@ -575,7 +576,9 @@ namespace ObvoNor.Modules.Platforms.ViewModels
             var type = e.Type?.Trim() ?? string.Empty;
             var eventName = e.Event?.Trim() ?? string.Empty;
             return string.Equals(type, "completed", StringComparison.OrdinalIgnoreCase)
-                   || string.Equals(eventName, "completed", StringComparison.OrdinalIgnoreCase);
+                   || string.Equals(eventName, "completed", StringComparison.OrdinalIgnoreCase)
+                   || string.Equals(type, "testcase", StringComparison.OrdinalIgnoreCase)
+                   || string.Equals(eventName, "testcase", StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>

@@ -486,9 +486,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 // Sharing the same instance would empty the context's bench list.
                 _service.DataContext.TestBenchs = new ObservableCollection<TestBenchDto>(_benchsList);
                 _service.DataContext.Connected = true;
-                // Directory separators become semicolons, so C:\ws\proj is stored as C:;ws;proj.
-                // Readers of WorkspacePath must reverse this.
-                _service.DataContext.WorkspacePath = _workSpace!.Replace(Path.DirectorySeparatorChar, ';');
+                _service.DataContext.WorkspacePath = _workSpace!.Replace(Interface.Configurations.OldSlash, Interface.Configurations.NewSlash);
 
                 var historyService = IoC.Get<ObvoNor.Modules.MainWindow.Services.IProjectHistoryService>();
                 historyService.RecordRemoteProject(

@@ -74,7 +74,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                    || Platforms.HasWorkspaceFileChanges))
             {
                 var result = TMessageBox.Show(PlatformsResources.MsgSubmitFile, PlatformsResources.MsgFileChangedSubmit, MessageBoxButton.YesNoCancel, 500, 320);
-                if (result == MessageBoxResult.OK)
+                if (result == MessageBoxResult.Yes)
                 {
                     // 显示遮罩+转圈进度对话框
                     string key = Guid.NewGuid().ToString(@"N");
@@ -317,7 +317,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                        || Platforms.HasWorkspaceFileChanges))
                 {
                     var saveResult = TMessageBox.Show(PlatformsResources.MsgSubmitFile, PlatformsResources.MsgFileChangedSubmit, MessageBoxButton.YesNoCancel, 500, 320);
-                    if (saveResult == MessageBoxResult.OK)
+                    if (saveResult == MessageBoxResult.Yes)
                     {
                         // 提交代码，成功之后才进行切换
 
@@ -397,7 +397,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 }
 
                 //新测试台是否有匹配的项目
-                TsProjectDto newProject = testBench.TsProjectList?.FirstOrDefault();
+                TsProjectDto newProject = testBench.TsProjectList?.FirstOrDefault(p => p.ProjectId == Platforms.DataContext.Project.ProjectId);
                 if (newProject is null)
                 {
                     _testBench = Platforms.DataContext.TestBench;

@@ -37,7 +37,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 .Where(e => e.Status == FileStatusType.New || e.Status == FileStatusType.Change)
                 .Select(e => e.FullPath)
                 .Where(e => !string.IsNullOrEmpty(e) &&
-                            string.Equals(Path.GetExtension(e), AppConst.FileExtension + ".用例文件",
+                            string.Equals(Path.GetExtension(e), FileExtensions.CaseFileExtension,
                                 StringComparison.OrdinalIgnoreCase))
                 .Distinct(StringComparer.OrdinalIgnoreCase)
                 .ToList();
