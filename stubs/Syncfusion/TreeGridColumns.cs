@@ -24,21 +24,15 @@ public class TreeGridColumns : ObservableCollection<TreeGridColumn>
 {
 }
 
+/// <summary>Only the base of a sizer: nothing in this stand-in sizes columns or calls SetStarWidth.</summary>
 public class TreeGridColumnSizer
 {
-    protected SfTreeGrid TreeGrid { get; }
-
     public TreeGridColumnSizer(SfTreeGrid treeGrid)
     {
-        TreeGrid = treeGrid;
     }
 
-    /// <summary>Shares the remaining width equally between the remaining columns.</summary>
     protected virtual void SetStarWidth(double remainingColumnWidth, IEnumerable<TreeGridColumn> remainingColumns)
     {
-        var columns = remainingColumns.ToList();
-        foreach (var column in columns)
-            SetColumnWidth(column, remainingColumnWidth / columns.Count);
     }
 
     protected double SetColumnWidth(TreeGridColumn column, double width)

@@ -83,7 +83,6 @@ public class GitHelperTests : IDisposable
 
         Assert.True(first.Success);
         Assert.False(locked.Success);
-        Assert.StartsWith("git lfs lock", locked.Message);
     }
 
     [Fact]

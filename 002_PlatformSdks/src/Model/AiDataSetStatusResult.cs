@@ -1,5 +1,3 @@
-using System;
-
 namespace PlatformSdks.Model
 {
     /// <summary>
@@ -10,8 +8,6 @@ namespace PlatformSdks.Model
         public bool Success { get; set; }
 
         public string Message { get; set; } = string.Empty;
-
-        public DateTime OperationTime { get; set; }
 
         public string Status { get; set; } = string.Empty;
     }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 namespace PlatformSdks.Model
@@ -12,8 +11,6 @@ namespace PlatformSdks.Model
         public bool Success { get; set; }
 
         public string Message { get; set; } = string.Empty;
-
-        public DateTime OperationTime { get; set; }
 
         public string Type { get; set; } = string.Empty;
 

@@ -77,7 +77,7 @@ namespace ObvoNor.Modules.Message
         /// Both counts are boxed ints and get formatted with the current culture, so digit grouping
         /// can differ by locale.
         /// </summary>
-        internal static string HardwareBitLimit(string signalname, int bitlimit, int bitcount)
+        internal static string GetMethodArgumentCountMismatch(string signalname, int bitlimit, int bitcount)
         {
             return getString(a.jp.cwn(), new object[]{ signalname, bitlimit, bitcount});
         }
@@ -86,12 +86,12 @@ namespace ObvoNor.Modules.Message
         /// The order of the four arguments must match the placeholders {0} to {3} in the stored
         /// format string.
         /// </summary>
-        internal static string ParameterArgumentCountDifferent(string GroupName, int FileSizingArgumentCount, string caseArgumentName, string libraryArgumentName)
+        internal static string GetMethodArgumentNameMismatch(string GroupName, int FileSizingArgumentCount, string caseArgumentName, string libraryArgumentName)
         {
             return getString(a.jp.cwo(), new object[]{ GroupName, FileSizingArgumentCount, caseArgumentName, libraryArgumentName});
         }
 
-        internal static string ParameterArgumentTypeMismatch(string GroupName, string FileSizingArgumentName, string caseDataType, string libraryDataType)
+        internal static string GetMethodArgumentTypeMismatch(string GroupName, string FileSizingArgumentName, string caseDataType, string libraryDataType)
         {
             return getString(a.jp.cwp(), new object[]{ GroupName, FileSizingArgumentName, caseDataType, libraryDataType});
         }
@@ -111,7 +111,7 @@ namespace ObvoNor.Modules.Message
             return getString(a.jp.cws(), new object[]{ Id});
         }
 
-        internal static string Log_EditCaseParameterSuccessful(string Id, string caseDataType, string libraryDataType)
+        internal static string GetSignalDataTypeMismatch(string Id, string caseDataType, string libraryDataType)
         {
             return getString(a.jp.cwt(), new object[]{ Id, caseDataType, libraryDataType});
         }
@@ -169,14 +169,6 @@ namespace ObvoNor.Modules.Message
         internal static string GetSignalPathNotFound(string mapping, string source) => getString(nameof(GetSignalPathNotFound), mapping, source);
 
         internal static string GetSignalDefinitionNotFound(string signal) => getString(nameof(GetSignalDefinitionNotFound), signal);
-
-        internal static string GetSignalDataTypeMismatch(string signal, string caseType, string libraryType) => getString(nameof(GetSignalDataTypeMismatch), signal, caseType, libraryType);
-
-        internal static string GetMethodArgumentCountMismatch(string method, int caseCount, int libraryCount) => getString(nameof(GetMethodArgumentCountMismatch), method, caseCount, libraryCount);
-
-        internal static string GetMethodArgumentNameMismatch(string method, int position, string caseName, string libraryName) => getString(nameof(GetMethodArgumentNameMismatch), method, position, caseName, libraryName);
-
-        internal static string GetMethodArgumentTypeMismatch(string method, string argName, string caseType, string libraryType) => getString(nameof(GetMethodArgumentTypeMismatch), method, argName, caseType, libraryType);
 
         internal static string SaveVariable => getStringByKey(nameof(SaveVariable));
 

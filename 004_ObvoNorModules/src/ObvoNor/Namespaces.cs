@@ -19,7 +19,6 @@ namespace ObvoNor.Modules.Workspace.Models { }
 namespace ObvoNor.Modules.Workspace.Services { }
 namespace ObvoNor.Modules.Project.Explorers { }
 namespace ObvoNor.Modules.Jit.Interface { }
-namespace ObvoNor.Modules.Output { }
 namespace ObvoNor.Modules.Startup.Defined { }
 namespace ObvoNor.Modules.ErrorExplorer { }
 namespace ObvoNor.Modules.FunctionFlow.ViewModels { }

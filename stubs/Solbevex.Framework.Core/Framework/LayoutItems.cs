@@ -32,13 +32,12 @@ public abstract class Document : LayoutItemBase, IDocument
 }
 
 /// <summary>
-/// A document kept in a file: New/Load/Save set the file state and call DoNew/DoLoad/DoSave.
+/// A document kept in a file: Load/Save set the file state and call DoLoad/DoSave. DoNew is only
+/// declared, for the documents that override it.
 /// </summary>
 public abstract class PersistedDocument : Document
 {
     private bool isDirty;
-
-    public bool IsNew { get; private set; }
 
     public string FileName { get; private set; }
 
@@ -50,19 +49,10 @@ public abstract class PersistedDocument : Document
         set => Set(ref isDirty, value);
     }
 
-    public async Task New(string fileName)
-    {
-        FileName = fileName;
-        IsNew = true;
-        IsDirty = false;
-        await DoNew();
-    }
-
     public async Task Load(string filePath)
     {
         FilePath = filePath;
         FileName = Path.GetFileName(filePath);
-        IsNew = false;
         IsDirty = false;
         await DoLoad(filePath);
     }
@@ -72,7 +62,6 @@ public abstract class PersistedDocument : Document
         FilePath = filePath;
         FileName = Path.GetFileName(filePath);
         await DoSave(filePath);
-        IsNew = false;
         IsDirty = false;
     }
 

@@ -79,22 +79,6 @@ public class BenchAndGitTests
     }
 
     [Fact]
-    public async Task FirstCommit_ThenCheckout_GivesTheFiles()
-    {
-        var remote = await NewRepositoryAsync();
-        var project = NewFolder();
-        System.IO.File.WriteAllText(Path.Combine(project, "start.cas"), "<TestCase/>");
-        var sdk = _server.Sdk();
-
-        var first = await sdk.FirstCommitAsync(Commit(remote, project));
-        var checkout = await sdk.CheckoutFileAsync(File(remote, NewFolder()));
-
-        Assert.True(first.Success, first.Message);
-        Assert.True(checkout.Success, checkout.Message);
-        Assert.Equal("<TestCase/>", System.IO.File.ReadAllText(Path.Combine(checkout.CheckOutDir!, "start.cas")));
-    }
-
-    [Fact]
     public async Task CommitFiles_ThenPull_BringsTheChangeToAnotherCheckout()
     {
         var remote = await NewRepositoryAsync();

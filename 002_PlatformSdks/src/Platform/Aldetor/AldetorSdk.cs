@@ -3,6 +3,7 @@ using log4net.Config;
 using PlatformSdks.Model;
 using PlatformSdks.Platform.Aldetor.Client;
 using PlatformSdks.Platform.Aldetor.UtilityItems;
+using PlatformSdks.Platform.Polarion;
 using PlatformSdks.Platform.Polarion.Generated.Project;
 using PlatformSdks.Platform.Polarion.Generated.TestManagement;
 using PlatformSdks.Platform.Polarion.Generated.Tracker;
@@ -1315,52 +1316,13 @@ namespace PlatformSdks.Platform.Aldetor
 
         #region 锁定文件
         /// <summary>
-        /// Lock, commit-and-unlock and cancel use git LFS file locking (see GitHelperWithGit).
+        /// Lock, commit-and-unlock and cancel are the git LFS jobs of PolarionSdk.
         /// </summary>
-        public async Task<GitOptResult> LockFileAsync(GitLockRequest request)
-        {
-            try
-            {
-                _log.Info("锁定文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
-                await Task.Run(() => GitHelperWithGit.DoLock(request.LocalPath, request.FilePath));
-                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
-            }
-            catch (Exception ex)
-            {
-                _log.Error("锁定文件[" + request.FilePath + "]出错！", ex);
-                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
-            }
-        }
+        public Task<GitOptResult> LockFileAsync(GitLockRequest request) => new PolarionSdk().LockFileAsync(request);
 
-        public async Task<GitOptResult> UnLockFileAsync(GitUnLockRequest request)
-        {
-            try
-            {
-                _log.Info("提交并解锁文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
-                await Task.Run(() => GitHelperWithGit.DoCommitAndUnLock(request.LocalPath, request.FilePath));
-                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
-            }
-            catch (Exception ex)
-            {
-                _log.Error("提交并解锁文件[" + request.FilePath + "]出错！", ex);
-                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
-            }
-        }
+        public Task<GitOptResult> UnLockFileAsync(GitUnLockRequest request) => new PolarionSdk().UnLockFileAsync(request);
 
-        public async Task<GitOptResult> CancelLockFileAsync(GitCancelLockRequest request)
-        {
-            try
-            {
-                _log.Info("取消锁定文件[" + request.FilePath + "]本地仓库[" + request.LocalPath + "]");
-                await Task.Run(() => GitHelperWithGit.DoCancelLock(request.LocalPath, request.FilePath));
-                return new GitOptResult { Success = true, OperationTime = DateTime.Now };
-            }
-            catch (Exception ex)
-            {
-                _log.Error("取消锁定文件[" + request.FilePath + "]出错！", ex);
-                return new GitOptResult { Success = false, OperationTime = DateTime.Now, Message = ex.Message };
-            }
-        }
+        public Task<GitOptResult> CancelLockFileAsync(GitCancelLockRequest request) => new PolarionSdk().CancelLockFileAsync(request);
         #endregion
 
         #region 测试方法

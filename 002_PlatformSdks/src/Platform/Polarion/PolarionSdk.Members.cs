@@ -1,30 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 using System.Threading.Tasks;
-using log4net.Config;
 using PlatformSdks.Model;
+using PlatformSdks.Platform.Aldetor;
 using PlatformSdks.Platform.Aldetor.UtilityItems;
 using PlatformSdks.Platform.Polarion.UtilityItems;
-using PlatformSdks.Utility;
 
 namespace PlatformSdks.Platform.Polarion
 {
     /// <summary>
-    /// The rest of the Polarion SDK: work-item jobs through the Polarion client proxy, types from
-    /// PolarionConfig, repositories through the git helpers and AI jobs through AiServiceUtil.
-    /// Jobs the proxy has no operation for report that they are not supported.
+    /// The rest of the Polarion SDK: work-item jobs through the Polarion client proxy and types from
+    /// PolarionConfig. The log, repository-service and AI jobs talk to no Polarion server: they are
+    /// AldetorSdk's. Jobs the proxy has no operation for report that they are not supported.
     /// </summary>
     public partial class PolarionSdk
     {
-        public async Task<OperateResult> InitLogAsync()
-        {
-            XmlConfigurator.ConfigureAndWatch(new FileInfo("log4net.config"));
-            return new OperateResult { Success = true, OperationTime = DateTime.Now };
-        }
+        private readonly AldetorSdk _aldetor = new AldetorSdk();
+
+        public Task<OperateResult> InitLogAsync() => _aldetor.InitLogAsync();
 
         public Task<List<UserDto>> GetAllowedAssigneesAsync(string uri)
         {
@@ -129,146 +124,25 @@ namespace PlatformSdks.Platform.Polarion
             return new OperateResult { Success = false, OperationTime = DateTime.Now, Message = "Exporting requirement documents is not supported on Polarion." };
         }
 
-        /// <summary>
-        /// Asks the repository service for the folder; its JSON answer carries success and message.
-        /// </summary>
-        public async Task<CreateRepositoryResult> CreateRepositoryAsync(CreateRepositoryRequest request)
-        {
-            try
-            {
-                var result = await GitHelperForAldetor.CreateRepositoryAsync(request.Url, request.Token, request.ProjectId, request.BenchId, request.DirectoryPath);
-                if (string.IsNullOrEmpty(result))
-                {
-                    return new CreateRepositoryResult { Success = false };
-                }
-                using var doc = JsonDocument.Parse(result);
-                var root = doc.RootElement;
-                return new CreateRepositoryResult
-                {
-                    Success = root.TryGetProperty("success", out var success) && success.GetBoolean(),
-                    Message = root.TryGetProperty("message", out var message) ? message.GetString() : string.Empty
-                };
-            }
-            catch (Exception ex)
-            {
-                return new CreateRepositoryResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<CreateRepositoryResult> CreateRepositoryAsync(CreateRepositoryRequest request) => _aldetor.CreateRepositoryAsync(request);
 
-        public async Task<GitFileResult> CheckoutFileAsync(GitFileRequest request)
-        {
-            try
-            {
-                return await Task.Run(() =>
-                {
-                    var checkOutDir = GitHelperForAldetor.DoSparseCheckoutFromWebUrl(request.GitExePath, request.PersonalAccessToken, request.RemoteUrl, request.LocalPath);
-                    return new GitFileResult { Success = true, CheckOutDir = checkOutDir };
-                });
-            }
-            catch (Exception ex)
-            {
-                return new GitFileResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<GitFileResult> CheckoutFileAsync(GitFileRequest request) => _aldetor.CheckoutFileAsync(request);
 
-        public async Task<GitFileResult> ArchiveFileAsync(GitFileRequest request)
-        {
-            try
-            {
-                await GitHelperForAldetor.DownloadArchiveFromWebUrlAsync(request.RemoteUrl, request.PersonalAccessToken, request.LocalPath);
-                return new GitFileResult { Success = true };
-            }
-            catch (Exception ex)
-            {
-                return new GitFileResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<GitFileResult> ArchiveFileAsync(GitFileRequest request) => _aldetor.ArchiveFileAsync(request);
 
-        // The AI service keys a project on a bench as "<ProjectId>_<BenchId>", as AldetorSdk does.
+        public Task<AiDataSetResult> CreateDataSetAsync(AiDataSetRequest request) => _aldetor.CreateDataSetAsync(request);
 
-        public async Task<AiDataSetResult> CreateDataSetAsync(AiDataSetRequest request)
-        {
-            try
-            {
-                var ret = await AiServiceUtil.CreateDataSetAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId);
-                return new AiDataSetResult { Success = ret };
-            }
-            catch (Exception ex)
-            {
-                return new AiDataSetResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<AiDataSetStatusResult> GetDataSetStatusAsync(AiDataSetStatusRequest request) => _aldetor.GetDataSetStatusAsync(request);
 
-        public async Task<AiDataSetStatusResult> GetDataSetStatusAsync(AiDataSetStatusRequest request)
-        {
-            try
-            {
-                var status = await AiServiceUtil.GetDataSetStatusAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId);
-                return string.IsNullOrEmpty(status)
-                    ? new AiDataSetStatusResult { Success = false, Message = "No data set status for " + request.ProjectId + "_" + request.BenchId }
-                    : new AiDataSetStatusResult { Success = true, Status = status };
-            }
-            catch (Exception ex)
-            {
-                return new AiDataSetStatusResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<AiImportSignalResult> ImportSignalAsync(AiImportSignalRequest request) => _aldetor.ImportSignalAsync(request);
 
-        public async Task<AiImportSignalResult> ImportSignalAsync(AiImportSignalRequest request)
-        {
-            try
-            {
-                var ret = await AiServiceUtil.ImportSignalFilesOneByOneAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId, request.FolderPath);
-                return new AiImportSignalResult { Success = ret };
-            }
-            catch (Exception ex)
-            {
-                return new AiImportSignalResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<AiImportRequirementResult> ImportRequirementAsync(AiImportRequirementRequest request) => _aldetor.ImportRequirementAsync(request);
 
-        public async Task<AiImportRequirementResult> ImportRequirementAsync(AiImportRequirementRequest request)
-        {
-            try
-            {
-                var ret = await AiServiceUtil.ImportRequirementFilesAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId, request.FolderPath);
-                return new AiImportRequirementResult { Success = ret };
-            }
-            catch (Exception ex)
-            {
-                return new AiImportRequirementResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<AiChatHistoryResult> ChatHistoryAsync(AiChatHistoryRequest request) => _aldetor.ChatHistoryAsync(request);
 
-        public async Task<AiChatHistoryResult> ChatHistoryAsync(AiChatHistoryRequest request)
-        {
-            try
-            {
-                return await AiServiceUtil.QueryChatHistoryAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId, request.Uuid);
-            }
-            catch (Exception ex)
-            {
-                return new AiChatHistoryResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task GenerateTestStepsStreamAsync(AiTestStepsStreamRequest request) => _aldetor.GenerateTestStepsStreamAsync(request);
 
-        public async Task GenerateTestStepsStreamAsync(AiTestStepsStreamRequest request)
-        {
-            await AiServiceUtil.GenerateTestStepsStreamAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId, request.Uuid, request.Description, request.OnEventAsync);
-        }
-
-        public async Task<AiImportTestcaseResult> ImportTestcaseAsync(AiImportTestcaseRequest request)
-        {
-            try
-            {
-                var ret = await AiServiceUtil.ImportTestcaseAsync(request.ApiUrl, request.ProjectId + "_" + request.BenchId, request.Testcase);
-                return new AiImportTestcaseResult { Success = ret };
-            }
-            catch (Exception ex)
-            {
-                return new AiImportTestcaseResult { Success = false, Message = ex.Message };
-            }
-        }
+        public Task<AiImportTestcaseResult> ImportTestcaseAsync(AiImportTestcaseRequest request) => _aldetor.ImportTestcaseAsync(request);
 
         /// <summary>
         /// Debug helper: prints the id and name of every project.

@@ -396,15 +396,6 @@ public class EesPortEditViewModel : DialogPage, IFuncDialog
         return channalFileItems;
     }
 
-    /// <summary>
-    /// Called when the requirement mapping files change: the signal tree is rebuilt in full from
-    /// the last folder, so no node of a removed requirement stays shown.
-    /// </summary>
-    internal void SetRequirementFilter(string requirementId)
-    {
-        RefreshSignalTree();
-    }
-
     internal void RefreshSignalTree(string sysVarPath = null)
     {
         // This guard stops the method from running again while a rebuild is already in progress.

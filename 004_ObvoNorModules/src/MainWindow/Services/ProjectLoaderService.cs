@@ -94,7 +94,7 @@ namespace ObvoNor.Modules.MainWindow.Services
         {
             if (string.IsNullOrEmpty(jsonFolder) || !System.IO.Directory.Exists(jsonFolder)) return;
             var vm = IoC.Get<LibraryExplorerViewModel>();
-            vm.RefreshLibraries(jsonFolder);
+            vm.LoadOperationsMiniApiAsync(jsonFolder);
         }
     }
 }

@@ -102,7 +102,7 @@ namespace ObvoNor.Modules.Platforms.Commands
                 // which is cleared so it no longer refers to removed requirements.
                 IoC.Get<Modules.Explorers.Signal.ViewModels.SignalExplorerViewModel>().Flush();
                 var eesPortDialog = IoC.GetAll<Modules.Builtin.IFuncDialog>().FirstOrDefault(c => c.Key.Equals(AppFuncDialogKeys.EesPort)) as Modules.Builtin.ViewModels.EesPortEditViewModel;
-                eesPortDialog?.SetRequirementFilter(null);
+                eesPortDialog?.RefreshSignalTree();
                 return true;
             }
 

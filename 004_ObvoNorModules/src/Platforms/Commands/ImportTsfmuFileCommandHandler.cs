@@ -133,7 +133,7 @@ namespace ObvoNor.Modules.Platforms.Commands
             {
                 IoC.Get<Modules.Explorers.Signal.ViewModels.SignalExplorerViewModel>().Flush();
                 var eesPortDialog = IoC.GetAll<Modules.Builtin.IFuncDialog>().FirstOrDefault(c => c.Key.Equals(AppFuncDialogKeys.EesPort)) as Modules.Builtin.ViewModels.EesPortEditViewModel;
-                eesPortDialog?.SetRequirementFilter(null);
+                eesPortDialog?.RefreshSignalTree();
                 // This group also refreshes the start/stop port dialog's names, which the delete
                 // command does not.
                 var maStartStopEditDialog = IoC.GetAll<Modules.Builtin.IFuncDialog>().FirstOrDefault(c => c.Key.Equals(AppFuncDialogKeys.MAPortStartStop)) as Modules.Builtin.ViewModels.MAPortStartStopEditViewModel;

@@ -18,7 +18,7 @@ namespace ObvoNor.Modules.Platforms.Interface
         /// <summary>
         /// The field the SDK writes the id of the user editing the case into.
         /// </summary>
-        public const string EditingUserId = "editingUser";
+        public static string EditingUserId => PlatformSdks.Platform.Aldetor.UtilityItems.AldetorPolarionConfig.TestCaseEditUserId;
     }
 
     /// <summary>

@@ -1943,7 +1943,7 @@ namespace ObvoNor.Modules.Platforms.Services
                 string filePath = Path.GetFullPath(caseEditor.FilePath);
                 if (!filesToReload.Contains(filePath)) continue;
 
-                // Clearing InitializedEditor before Load forces a full reload from disk.
+                // Clearing CaseLoaded before Load forces a full reload from disk.
                 // Afterwards the editor is set read-only and not locked by another user.
                 caseEditor.CaseLoaded = false;
                 await caseEditor.Load(caseEditor.FilePath);
@@ -2099,7 +2099,7 @@ namespace ObvoNor.Modules.Platforms.Services
             #region 加载小API和命令库文件夹
 
             var explorer = IoC.Get<LibraryExplorerViewModel>();
-            explorer.LoadTreeView(resourcesFolderPath);
+            explorer.LoadOperationsMiniApiAsync(resourcesFolderPath);
             #endregion 加载小API和命令库文件夹
         }
 

@@ -417,22 +417,6 @@ public class LibraryExplorerViewModel : Tool, IInsertOperateController, IRefresh
     {
     }
 
-    /// <summary>
-    /// Loads the APIs of the library files in the folder.
-    /// </summary>
-    public void RefreshLibraries(string folderPath)
-    {
-        LoadOperationsMiniApiAsync(folderPath);
-    }
-
-    /// <summary>
-    /// Loads the APIs of a remote project's resources folder.
-    /// </summary>
-    public void LoadTreeView(string resourcesFolder)
-    {
-        LoadOperationsMiniApiAsync(resourcesFolder);
-    }
-
     public void ClearMiniApi()
     {
         // Clearing the path before Flush means the rebuild stops at the folder check and shows no

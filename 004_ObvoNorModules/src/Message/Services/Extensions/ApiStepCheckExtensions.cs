@@ -18,7 +18,7 @@ namespace ObvoNor.Modules.Message.Services.Extensions
         private static void CheckMethod(CaseCheckContext context, MethodInfo method, bool valueEnabled, VariableItem variable)
         {
             // When the selected method resolves in the library, its arguments are compared; the
-            // selection is validated again below regardless of that result.
+            // argument values are checked below regardless of that result.
             if (CaseCheckHelper.TryGetMethodDefinition(context, method, out MethodInfo libraryMethod))
             {
                 CheckMethodDefinition(context, method, libraryMethod);
