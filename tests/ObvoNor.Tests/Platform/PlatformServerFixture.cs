@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using Caliburn.Micro;
 using ObvoNor.Modules.MainWindow.Services;
@@ -15,6 +13,7 @@ using Solbevex.Framework.Core.Framework;
 using Solbevex.Framework.Core.Framework.Commands;
 using Solbevex.Framework.Core.Modules.MainMenu;
 using Solbevex.Framework.Core.Framework.Services;
+using Tests.Shared;
 using Xunit;
 
 namespace ObvoNor.Tests.Platform;
@@ -28,39 +27,18 @@ public sealed class PlatformServerFixture : IDisposable
 {
     public const string Project = "DRV", ProjectName = "Drive Control Tests", User = "alice", Password = "alice-pw", Token = "bench-token", BenchProject = "BENCH", BenchId = "HB01";
 
-    public string Url { get; }
+    public string Url => _server.Url;
     public string Temp { get; } = Directory.CreateTempSubdirectory("obvonor-platform-tests-").FullName;
-    public string GitExePath { get; } = (System.Environment.GetEnvironmentVariable("PATH") ?? "").Split(Path.PathSeparator)
-        .Select(d => Path.Combine(d, "git")).First(File.Exists);
+    public string GitExePath => _server.GitExePath;
     public string PlatformFolder { get; } = Path.Combine(AppContext.BaseDirectory, Configurations.RootFolder);
 
-    private readonly Process _server;
+    private readonly PlatformServerProcess _server;
     private Task _upload;
 
     public PlatformServerFixture()
     {
-        foreach (var name in new[] { "GIT_AUTHOR_NAME", "GIT_COMMITTER_NAME" }) { System.Environment.SetEnvironmentVariable(name, System.Environment.GetEnvironmentVariable(name) ?? User); }
-        foreach (var name in new[] { "GIT_AUTHOR_EMAIL", "GIT_COMMITTER_EMAIL" }) { System.Environment.SetEnvironmentVariable(name, System.Environment.GetEnvironmentVariable(name) ?? User + "@localhost"); }
         if (Directory.Exists(PlatformFolder)) { Directory.Delete(PlatformFolder, true); }
-        var dll = typeof(PlatformServerFixture).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "PlatformServerDll").Value;
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        Url = "http://127.0.0.1:" + port;
-        var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
-        foreach (var arg in new[] { dll, "--urls", Url, "--RepositoryRoot", Path.Combine(Temp, "server") }) { start.ArgumentList.Add(arg); }
-        _server = Process.Start(start)!;
-        _server.OutputDataReceived += (_, _) => { };
-        _server.ErrorDataReceived += (_, _) => { };
-        _server.BeginOutputReadLine();
-        _server.BeginErrorReadLine();
-        using var http = new HttpClient();
-        for (int i = 0; ; i++)
-        {
-            try { http.GetAsync(Url + "/ai/projects/none/datasets/status").Result.EnsureSuccessStatusCode(); break; }
-            catch when (i < 100 && !_server.HasExited) { Thread.Sleep(200); }
-        }
+        _server = new PlatformServerProcess(typeof(PlatformServerFixture).Assembly, Path.Combine(Temp, "server"), User);
 
         // The parts the platform jobs compose, and an empty shell for the editors they reload.
         var container = new CompositionContainer(new TypeCatalog(typeof(PlatformsService), typeof(PlatformSdkService),
@@ -144,8 +122,7 @@ public sealed class PlatformServerFixture : IDisposable
 
     public void Dispose()
     {
-        _server.Kill(true);
-        _server.WaitForExit();
+        _server.Dispose();
         Directory.Delete(Temp, true);
         if (Directory.Exists(PlatformFolder)) { Directory.Delete(PlatformFolder, true); }
         File.Delete(Path.Combine(AppContext.BaseDirectory, Configurations.ConfigurationFileName));
