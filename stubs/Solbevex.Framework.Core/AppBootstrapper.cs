@@ -1,6 +1,7 @@
 // Plain stand-in for Solbevex.Framework.Core: AppBootstrapper (a MEF container behind IoC) and PackUriHelper.
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
+using System.IO;
 using System.Reflection;
 using System.Windows;
 using Caliburn.Micro;
@@ -10,8 +11,7 @@ using Caliburn.Micro;
 namespace Solbevex.Framework.Core;
 
 /// <summary>
-/// Composes the program's assemblies (the entry assembly, the assemblies it references that
-/// reference this framework, and this one) in one MEF container and serves IoC from it; a
+/// Composes the program's assemblies (see SelectAssemblies) in one MEF container and serves IoC from it; a
 /// WindowManager and an EventAggregator are exported as well.
 /// </summary>
 public class AppBootstrapper : BootstrapperBase
@@ -40,18 +40,26 @@ public class AppBootstrapper : BootstrapperBase
         Container.Compose(batch);
     }
 
-    protected override IEnumerable<Assembly> SelectAssemblies()
+    protected override IEnumerable<Assembly> SelectAssemblies() => SelectAssemblies(GetType().Assembly);
+
+    /// <summary>
+    /// The entry assembly, the program's assembly, this framework, and the assemblies shipped beside
+    /// the program that it references or has loaded and that reference this framework or MEF (the
+    /// ones that can hold parts; the shared runtime's assemblies are not the program's).
+    /// </summary>
+    public static IEnumerable<Assembly> SelectAssemblies(Assembly program)
     {
         var framework = typeof(AppBootstrapper).Assembly;
-        var frameworkName = framework.GetName().Name;
-        var entry = Assembly.GetEntryAssembly() ?? GetType().Assembly;
-        var assemblies = new List<Assembly> { entry, GetType().Assembly, framework };
+        var partNames = new[] { framework.GetName().Name, typeof(ExportAttribute).Assembly.GetName().Name };
+        var entry = Assembly.GetEntryAssembly() ?? program;
+        var assemblies = new List<Assembly> { entry, program, framework };
 
-        var candidates = entry.GetReferencedAssemblies().Select(Assembly.Load)
+        var candidates = program.GetReferencedAssemblies()
+            .Where(r => File.Exists(Path.Combine(AppContext.BaseDirectory, r.Name + ".dll"))).Select(Assembly.Load)
             .Concat(AppDomain.CurrentDomain.GetAssemblies());
         foreach (var assembly in candidates)
         {
-            if (assembly.GetReferencedAssemblies().Any(r => r.Name == frameworkName))
+            if (assembly.GetReferencedAssemblies().Any(r => partNames.Contains(r.Name)))
                 assemblies.Add(assembly);
         }
         return assemblies.Distinct();
