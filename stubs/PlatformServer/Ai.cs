@@ -39,6 +39,8 @@ public static class Ai
                 catch (JsonException ex) { return Results.BadRequest(new { detail = file.FileName + ": " + ex.Message }); }
                 imported += node is JsonArray array ? array.Count : node?["signals"] is JsonArray signals ? signals.Count : 1;
             }
+            // An import in which nothing is counted (no file, or files without a signal) is refused.
+            if (imported == 0) { return Results.BadRequest(new { detail = "No signal was sent." }); }
             lock (store) { store.Datasets[project].Signals += imported; }
             return Results.Json(new { imported });
         });
@@ -47,6 +49,7 @@ public static class Ai
         {
             if (!store.Datasets.ContainsKey(project)) { return Results.NotFound(new { detail = "Dataset " + project + " does not exist." }); }
             int imported = (await request.ReadFormAsync()).Files.GetFiles("files").Count;
+            if (imported == 0) { return Results.BadRequest(new { detail = "No requirement file was sent." }); }
             lock (store) { store.Datasets[project].Requirements += imported; }
             return Results.Json(new { imported });
         });

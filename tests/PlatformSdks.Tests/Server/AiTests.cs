@@ -45,8 +45,9 @@ public class AiTests
         var signals = await sdk.ImportSignalAsync(new AiImportSignalRequest { ApiUrl = _server.AiUrl, ProjectId = "DRV", BenchId = bench, FolderPath = folder });
         var requirements = await sdk.ImportRequirementAsync(new AiImportRequirementRequest { ApiUrl = _server.AiUrl, ProjectId = "DRV", BenchId = bench, FolderPath = folder });
 
-        Assert.True(signals.Success);
-        Assert.True(requirements.Success);
+        // The stand-in refuses an import in which it counts no signal or no file.
+        Assert.True(signals.Success, signals.Message);
+        Assert.True(requirements.Success, requirements.Message);
     }
 
     [Fact]

@@ -84,7 +84,7 @@ public class AlmTests
         var types = await sdk.GetTestcaseTypesAsync(PlatformServerFixture.Project);
         var fields = await sdk.GetTestcaseCustomFieldsAsync(PlatformServerFixture.Project, "testcase");
 
-        Assert.Equal(new[] { "testcase", "hiltestcase" }, types.Select(t => t.TestCaseTypeId));
+        Assert.Equal(new[] { "testcase", "hiltestcase", "manualtestcase" }, types.Select(t => t.TestCaseTypeId));
         var level = fields.Single(f => f.Id == "testLevel");
         Assert.True(level.Required);
         Assert.Equal("EnumOptionId", level.Type);
@@ -96,6 +96,14 @@ public class AlmTests
     }
 
     [Fact]
+    public async Task TestcaseTypeWithoutCustomFields_HasAnEmptyList()
+    {
+        var sdk = await _server.LoggedInAsync();
+
+        Assert.Empty(await sdk.GetTestcaseCustomFieldsAsync(PlatformServerFixture.Project, "manualtestcase"));
+    }
+
+    [Fact]
     public async Task GetRequirements_AndTheirLinkedTestcases()
     {
         var sdk = await _server.LoggedInAsync();
@@ -104,9 +112,17 @@ public class AlmTests
         var linked = await sdk.GetLinkedTestcasesAsync(PlatformServerFixture.Project, "DRV-1");
 
         // Headings and test cases are left out; the server sorts by title.
-        Assert.Equal(new[] { "DRV-1", "DRV-2" }, requirements.Select(r => r.RequirementId));
+        Assert.Equal(new[] { "DRV-1", "DRV-2", "DRV-5" }, requirements.Select(r => r.RequirementId));
         Assert.Equal(Uri("DRV-1"), requirements[0].Remark);
         Assert.Equal("Start within 200 ms", linked.Single(t => t.TestCaseId == "DRV-4").TestCaseName);
+    }
+
+    [Fact]
+    public async Task RequirementWithoutLinkedTestcases_HasAnEmptyList()
+    {
+        var sdk = await _server.LoggedInAsync();
+
+        Assert.Empty(await sdk.GetLinkedTestcasesAsync(PlatformServerFixture.Project, "DRV-5"));
     }
 
     [Fact]

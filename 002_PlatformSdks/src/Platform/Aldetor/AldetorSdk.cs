@@ -3,7 +3,6 @@ using log4net.Config;
 using PlatformSdks.Model;
 using PlatformSdks.Platform.Aldetor.Client;
 using PlatformSdks.Platform.Aldetor.UtilityItems;
-using PlatformSdks.Platform.Polarion;
 using PlatformSdks.Platform.Polarion.Generated.Project;
 using PlatformSdks.Platform.Polarion.Generated.TestManagement;
 using PlatformSdks.Platform.Polarion.Generated.Tracker;
@@ -453,7 +452,8 @@ namespace PlatformSdks.Platform.Aldetor
             }
             var list = await proxy.QueryLinkedTestcaseItemsAsync(projectId, requirementId, testCaseTypeList);
 
-            // Count throws if the proxy returns null. There is no catch in this method.
+            // The proxy returns null only for a requirement that is not found; Count then throws.
+            // There is no catch in this method.
             _log.Info("用户查询项目[" + projectId + "]需求[" + requirementId + "]实现的用例列表：" + list.Count);
 
             return list;
@@ -1316,13 +1316,29 @@ namespace PlatformSdks.Platform.Aldetor
 
         #region 锁定文件
         /// <summary>
-        /// Lock, commit-and-unlock and cancel are the git LFS jobs of PolarionSdk.
+        /// Lock, commit-and-unlock and cancel are the git LFS jobs of GitHelperWithGit, as in PolarionSdk.
         /// </summary>
-        public Task<GitOptResult> LockFileAsync(GitLockRequest request) => new PolarionSdk().LockFileAsync(request);
+        public Task<GitOptResult> LockFileAsync(GitLockRequest request) => GitOptAsync(() => GitHelperWithGit.DoLock(request.LocalPath, request.FilePath));
 
-        public Task<GitOptResult> UnLockFileAsync(GitUnLockRequest request) => new PolarionSdk().UnLockFileAsync(request);
+        public Task<GitOptResult> UnLockFileAsync(GitUnLockRequest request) => GitOptAsync(() => GitHelperWithGit.DoCommitAndUnLock(request.LocalPath, request.FilePath));
 
-        public Task<GitOptResult> CancelLockFileAsync(GitCancelLockRequest request) => new PolarionSdk().CancelLockFileAsync(request);
+        public Task<GitOptResult> CancelLockFileAsync(GitCancelLockRequest request) => GitOptAsync(() => GitHelperWithGit.DoCancelLock(request.LocalPath, request.FilePath));
+
+        /// <summary>
+        /// Runs the synchronous git job on the thread pool; any exception becomes Success = false.
+        /// </summary>
+        private static async Task<GitOptResult> GitOptAsync(Action job)
+        {
+            try
+            {
+                await Task.Run(job);
+                return new GitOptResult { Success = true };
+            }
+            catch (Exception)
+            {
+                return new GitOptResult { Success = false };
+            }
+        }
         #endregion
 
         #region 测试方法

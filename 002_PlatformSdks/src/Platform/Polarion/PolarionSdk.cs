@@ -507,8 +507,8 @@ namespace PlatformSdks.Platform.Polarion
         /// <param name="request">测试报告上传请求</param>
         public async Task<OperateResult> UploadTestReportAsync(TestReportDto request)
         {
-            // Exceptions from the upload propagate to the caller. Success is returned only when
-            // the call completes.
+            // A test run that is not found gives Success = false. Exceptions from the upload
+            // propagate to the caller; otherwise Success is returned once the upload completes.
             var testRun = await proxy.GetTestRunByIdAsync(request.projectId, request.taskId);
             if (testRun == null)
             {

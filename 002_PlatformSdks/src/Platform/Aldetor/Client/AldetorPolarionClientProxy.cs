@@ -511,11 +511,13 @@ namespace PlatformSdks.Platform.Aldetor.Client
                             }
                         }
                         // An empty list means the requirement has derived links but none of the
-                        // accepted types; null means the requirement or its derived links were not
-                        // found.
+                        // accepted types.
                         return testcaseList;
                     }
+                    // A requirement without derived links has no linked test case.
+                    return new List<TestCaseDto>();
                 }
+                // Null means the requirement was not found.
                 return null;
             }
             catch (Exception ex)
@@ -835,7 +837,7 @@ namespace PlatformSdks.Platform.Aldetor.Client
                 // on the result need a non-null list.
                 if (definedCustomFileds.getDefinedCustomFieldKeysReturn == null)
                 {
-                    return null;
+                    return resultCustomFields;
                 }
 
                 string[] keys = definedCustomFileds.getDefinedCustomFieldKeysReturn;
