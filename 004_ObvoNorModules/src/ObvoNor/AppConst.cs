@@ -9,10 +9,11 @@ namespace ObvoNor
         public static string DateTimeFormat => Tsp.AutoTest.StringExtensions.Aw();
 
         /// <summary>
-        /// Replaces the working-copy folder when a case path becomes part of its hyperlink, as in
-        /// the project explorer's paste.
+        /// Replaces the working-copy folder when a case path becomes part of its hyperlink. Submit's
+        /// write-back maps the link back by putting the cases folder name (empty) in place of the
+        /// repository URL and joining the rest to the working copy, so nothing may stand here.
         /// </summary>
-        public static string RepoDir => Tsp.AutoTest.StringExtensions.Zj();
+        public const string RepoDir = "";
 
         /// <summary>
         /// Id of the test-case custom field that holds the test bench id.

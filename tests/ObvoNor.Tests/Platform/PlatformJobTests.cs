@@ -1,5 +1,13 @@
+using System.Collections.Concurrent;
+using System.Reflection;
 using System.Xml.Linq;
+using Caliburn.Micro;
 using ObvoNor.Modules.Entities.TestCase;
+using ObvoNor.Modules.Message;
+using ObvoNor.Modules.Message.Models;
+using ObvoNor.Modules.Message.Services;
+using ObvoNor.Modules.Message.ViewModels;
+using ObvoNor.Modules.Platforms.Commands;
 using ObvoNor.Modules.Platforms.Interface;
 using ObvoNor.Modules.Platforms.Models;
 using Solbevex.Application.Main.Framework.Utilities;
@@ -66,7 +74,8 @@ public class PlatformJobTests
                 {
                     TestCaseName = "Stop within 100 ms",
                     TestCaseTypeId = "testcase",
-                    HyperLink = service.DataContext.TsProject.RepoUrl + "/" + Configurations.CasesFolder.Replace('\\', '/') + "/" + name,
+                    // The link as the project explorer's new-case command builds it.
+                    HyperLink = service.DataContext.TsProject.RepoUrl + path.Replace(service.DataContext.WorkspacePath, AppConst.RepoDir),
                 },
             },
         };
@@ -89,6 +98,45 @@ public class PlatformJobTests
         Assert.NotNull(await service.Platform.GetTestcaseAsync(PlatformServerFixture.Project, info.TestCaseId));
         service.RefreshFileStatus();
         Assert.Empty(service.FileStatuses);
+
+        // A second submit of the changed case updates it rather than creating it again.
+        File.AppendAllText(path, " ");
+        service.RefreshFileStatus();
+        Assert.True((await service.SubmitAsync(string.Empty)).Success);
+        Assert.Equal(info.TestCaseId, XmlSerialize<TestCase>.Read(path).AttachedFields.OfType<PlatformsTestCaseInfo>().Single().TestCaseId);
+    }
+
+    [Theory]
+    [InlineData(typeof(DeleteDocumentFileCommandHandler))]
+    [InlineData(typeof(ImportTsfmuFileCommandHandler))]
+    public async Task MappingFileChange_KeepsCheckingTheProjectsCases(Type handler)
+    {
+        var service = await _server.LoadedAsync();
+        var checkedFiles = new ConcurrentBag<string>();
+        using var checks = new CaseCheckService(new RecordingCheck(checkedFiles), new MessageViewModel());
+        var ioc = IoC.GetInstance;
+        IoC.GetInstance = (type, key) => type == typeof(ICaseCheckService) ? checks : ioc(type, key);
+
+        try
+        {
+            // The step each command runs once a mapping file is deleted or imported.
+            handler.GetMethod("TriggerCheckCompletenessIfNeeded", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, [service]);
+        }
+        finally
+        {
+            IoC.GetInstance = ioc;
+        }
+
+        Assert.True(SpinWait.SpinUntil(() => checkedFiles.Contains(PlatformServerFixture.StartCase(service)), 10000));
+    }
+
+    private sealed class RecordingCheck(ConcurrentBag<string> files) : ICheck
+    {
+        public IReadOnlyList<MessageItem> Check(string caseFilePath)
+        {
+            files.Add(caseFilePath);
+            return [];
+        }
     }
 
     [Fact]

@@ -110,8 +110,8 @@ namespace ObvoNor.Modules.Platforms.Commands
         }
 
         /// <summary>
-        /// The check always targets the main doc mapping path, whichever mapping file changed.
-        /// Without a workspace it does nothing.
+        /// The check restarts on the project folder of the workspace, whichever mapping file
+        /// changed. Without a workspace it does nothing.
         /// </summary>
         private static void TriggerCheckCompletenessIfNeeded(IPlatformsService platformsService)
         {
@@ -121,9 +121,8 @@ namespace ObvoNor.Modules.Platforms.Commands
                 return;
             }
 
-            var jsonPath = Path.Combine(workspacePath, AppJsonDataDefine.JsonFileFolder, AppJsonDataDefine.JsonDocMappingFileName);
             var caseCheckService = IoC.Get<Modules.Message.ICaseCheckService>();
-            caseCheckService.Start(jsonPath);
+            caseCheckService.Start(Path.Combine(workspacePath, Interface.Configurations.ProjectFolder));
         }
     }
 }

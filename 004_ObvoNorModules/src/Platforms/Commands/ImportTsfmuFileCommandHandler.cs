@@ -145,8 +145,8 @@ namespace ObvoNor.Modules.Platforms.Commands
         }
 
         /// <summary>
-        /// Same as in the delete handler: always checks the main doc mapping file and skips the
-        /// check when there is no workspace.
+        /// Same as in the delete handler: restarts the check on the project folder and skips it
+        /// when there is no workspace.
         /// </summary>
         private static void TriggerCheckCompletenessIfNeeded(IPlatformsService platformsService)
         {
@@ -156,9 +156,8 @@ namespace ObvoNor.Modules.Platforms.Commands
                 return;
             }
 
-            var jsonPath = Path.Combine(workspacePath, AppJsonDataDefine.JsonFileFolder, AppJsonDataDefine.JsonDocMappingFileName);
             var caseCheckService = IoC.Get<Modules.Message.ICaseCheckService>();
-            caseCheckService.Start(jsonPath);
+            caseCheckService.Start(Path.Combine(workspacePath, Interface.Configurations.ProjectFolder));
         }
     }
 }

@@ -295,10 +295,11 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 var description = item.StepDescription;
                 var expectedResult = item.ExpectedResult;
                 // Each generated step becomes a top-level group appended after the existing
-                // children of the tree root. Id and Name get separate new Guids.
+                // children of the tree root. Its Id is the library group's, which submit and the
+                // group dialog look for; Name gets a new Guid.
                 StepTreeItem groupStepItem = new StepTreeItem()
                 {
-                    Id = Guid.NewGuid().ToString(),
+                    Id = Builtin.Strings.GroupEditDialog,
                     Text = description,
                     Icon = ResourceHelper.GetIconString("计划任务"),
                     Parent = this._caseEditor.CaseEditorTree.Tree,
