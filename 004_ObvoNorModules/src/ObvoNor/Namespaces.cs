@@ -24,3 +24,11 @@ namespace ObvoNor.Modules.ErrorExplorer { }
 namespace ObvoNor.Modules.FunctionFlow.ViewModels { }
 namespace ObvoNor.Modules.Results.ViewModels { }
 namespace ObvoNor.Modules.TreeGrid.Extensions { }
+namespace ObvoNor.Modules.Serializable.Bindings { }
+namespace ObvoNor.Modules.CaseEditor.EventAggregators { }
+namespace ObvoNor.Modules.CaseEditor.Factories { }
+namespace ObvoNor.Modules.Output.EventAggregators.DataFlow { }
+namespace ObvoNor.Framework.Assets.Encoding { }
+namespace ObvoNor.Modules.Views { }
+namespace ObvoNor.Modules.Parameters.Application { }
+namespace Utilities { }

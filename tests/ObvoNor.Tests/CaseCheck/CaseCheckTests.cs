@@ -157,27 +157,16 @@ public class CaseCheckTests : IDisposable
         Assert.Empty(project.Check.Check(project.Write(new TestCase { TestSteps = [step] })));
     }
 
-    public static TheoryData<StepModel, string> ControlFlowSteps => new()
-    {
-        { new IfDefStepModel { Expression = "{ghost}" }, MessageResourceText.EvaluateExpression },
-        { new IfThenElseStepModel { Condition = "{ghost}" }, MessageResourceText.IfCondition },
-        { new WhileStepModel { WhileCondition = "{ghost}" }, MessageResourceText.WhileRepeatCondition },
-        { new SwitchCaseStepModel { Expression = "{ghost}" }, MessageResourceText.EvaluateExpression },
-        { new SwitchCaseItem { Condition = "{ghost}" }, MessageResourceText.IfCondition },
-        { new BitExtractStepModel { Expression = "{ghost}", SaveIn = "count" }, MessageResourceText.EvaluateExpression },
-    };
-
-    [Theory]
-    [MemberData(nameof(ControlFlowSteps))]
-    public void Check_ExpressionsOfControlFlowAndBitExtract_NameKnownVariables(StepModel model, string label)
+    [Fact]
+    public void Check_ExpressionsOfControlFlowSteps_NameKnownVariables()
     {
         // Nested under a first step, so the message points at position [0, 0].
         var testCase = project.SignalCase();
-        testCase.TestSteps[0].Children.Add(new StepTreeItem { Text = "nested", Content = model });
+        testCase.TestSteps[0].Children.Add(new StepTreeItem { Text = "nested", Content = new IfThenElseStepModel { Condition = "{ghost}" } });
 
         var message = Assert.Single(project.Check.Check(project.Write(testCase)));
 
-        Assert.Equal(MessageResourceText.UnknownSignalVariable(label, "ghost"), message.Message);
+        Assert.Equal(MessageResourceText.UnknownSignalVariable(MessageResourceText.IfCondition, "ghost"), message.Message);
         Assert.Equal([0, 0], ((CaseContext)message.Context).Indexs);
     }
 

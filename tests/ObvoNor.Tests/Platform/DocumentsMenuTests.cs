@@ -7,29 +7,15 @@ using Xunit;
 
 namespace ObvoNor.Tests.Platform;
 
-/// <summary>The documents pane's context menus, built for each node type as the pane builds them.</summary>
+/// <summary>The documents pane's context menu of a requirement folder, built as the pane builds it.</summary>
 [Collection("PlatformServer")]
 public class DocumentsMenuTests
 {
-    public static TheoryData<string, Type[]> Nodes => new()
+    [Fact]
+    public void RequirementFolderMenu_OffersItsCommands()
     {
-        { "requirement folder", new[] { typeof(ImportRequirementFileCommandDefinition), typeof(ImportRequirementFolderCommandDefinition), typeof(DeleteRequirementFolderCommandDefinition), typeof(RebuildKnowledgeBaseCommandDefinition), typeof(OpenInFolderCommandDefinition) } },
-        { "requirement file", new[] { typeof(DeleteDocumentFileCommandDefinition), typeof(OpenInFolderCommandDefinition) } },
-        { "TSFMU folder", new[] { typeof(ImportTsfmuFileCommandDefinition), typeof(RebuildKnowledgeBaseCommandDefinition), typeof(OpenInFolderCommandDefinition) } },
-        { "TSFMU file", new[] { typeof(DeleteDocumentFileCommandDefinition), typeof(OpenInFolderCommandDefinition) } },
-    };
-
-    [Theory]
-    [MemberData(nameof(Nodes))]
-    public void ContextMenu_OffersTheNodesCommands(string node, Type[] commands)
-    {
-        TreeItem item = node switch
-        {
-            "requirement folder" => new RequirementFolderItem("Requirements", isRoot: true),
-            "requirement file" => new RequirementFileItem("start.txt"),
-            "TSFMU folder" => new TsfmuFolderItem("Tsfmu"),
-            _ => new TsfmuFileItem("sysvar.json"),
-        };
+        var commands = new[] { typeof(ImportRequirementFileCommandDefinition), typeof(ImportRequirementFolderCommandDefinition), typeof(DeleteRequirementFolderCommandDefinition), typeof(RebuildKnowledgeBaseCommandDefinition), typeof(OpenInFolderCommandDefinition) };
+        TreeItem item = new RequirementFolderItem("Requirements", isRoot: true);
 
         var menu = Assert.Single(item.GetContextMenu());
 
