@@ -85,6 +85,7 @@ public class ProjectCommandsTests : IDisposable
         Assert.False(File.Exists(Path.Combine(cases, "Door", "close.cas")));
         Assert.Equal(Path.Combine(cases, "Archive", "close.cas"), close.FullPath);
         Assert.Same(close, Node("Archive", "close.cas"));
+        Assert.Equal(Node("Archive").Category, close.Category);
         Assert.DoesNotContain(Node("Door").Children, c => c.Text == "close.cas");
     }
 

@@ -86,6 +86,18 @@ public class ResourceFolderTests : IDisposable
     }
 
     [Fact]
+    public void SignalsReader_GivesEachSignalOfAFrameItsOwnVariable()
+    {
+        var tree = new SignalTree();
+
+        JsonFormatSignalsReader.LoadSignalFromFolder(tree, ExtractedFolder());
+
+        var frame = tree.Children[1].Children[0].Children.Single().Children.Single();
+        Assert.All(frame.Children, signal => Assert.EndsWith("//Body//Door//DoorFrame//" + signal.Text,
+            ((SignalStepModel)((StepTreeItem)signal).Content).Variable.Text));
+    }
+
+    [Fact]
     public void SignalsReader_DropsOnlyTheUnreadableFile()
     {
         var extracted = ExtractedFolder();

@@ -215,7 +215,7 @@ namespace ObvoNor.Modules.Explorers.Signal
                     // 映射表名称
                     string mappingName = $"{Resources.StringResources.Namespace_Bus}{categoryValue}{key}/{signal.SignalName}";
                     // 变量名称
-                    string variableName = $"{Resources.StringResources.Namespace_Variable}{categoryValue}{AddVariablePrefix(signal.NetworkName)}{AddVariablePrefix(signal.NodeName)}{AddVariablePrefix(signal.FrameName)}{AddVariablePrefix(signal.PduName)}";
+                    string variableName = $"{Resources.StringResources.Namespace_Variable}{categoryValue}{AddVariablePrefix(signal.NetworkName)}{AddVariablePrefix(signal.NodeName)}{AddVariablePrefix(signal.FrameName)}{AddVariablePrefix(signal.PduName)}{AddVariablePrefix(signal.SignalName)}";
                     // 信号描述
                     string sourceDesc = $"/{signal.ChannelIndex}{key}/{signal.SignalName}";
                     // 增加信号映射表节点

@@ -103,7 +103,10 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 // under the new folder below.
                 fileItem.Parent.Children.Remove(fileItem);
                 System.IO.File.Move(fileItem.FullPath, filePath);
+                // Initialize sets Category to the extension; the item keeps the one its folder gave it.
+                var category = fileItem.Category;
                 fileItem.Initialize(filePath);
+                fileItem.Category = category;
             }
             else
             {

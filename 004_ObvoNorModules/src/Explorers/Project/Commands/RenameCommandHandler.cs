@@ -57,7 +57,10 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
                 var newFilePath = Path.Combine(rootFolderPath, newFileName);
                 newFilePath = FileHelper.CheckFilePath(newFilePath, Properties.Resources.RenameText);
                 System.IO.File.Move(fileItem.FullPath, newFilePath);
+                // Initialize sets Category to the extension; the item keeps the one its folder gave it.
+                var category = fileItem.Category;
                 fileItem.Initialize(newFilePath);
+                fileItem.Category = category;
                 // An open document's title is updated to match, since Initialize only re-points
                 // the item.
                 if (fileItem.Document is not null)

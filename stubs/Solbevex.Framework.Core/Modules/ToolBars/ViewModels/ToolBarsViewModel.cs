@@ -41,6 +41,7 @@ public class ToolBarsViewModel : ViewAware, IToolBars
     {
         var groups = IoC.GetAll<ToolBarItemGroupDefinition>().ToList();
         var items = IoC.GetAll<ToolBarItemDefinition>().ToList();
+        var commandService = IoC.Get<ICommandService>();
         var toolBars = groups.Select(g => g.ToolBar).Concat(IoC.GetAll<ToolBarDefinition>())
             .Where(t => t != null && select(t))
             .Distinct()
@@ -57,10 +58,10 @@ public class ToolBarsViewModel : ViewAware, IToolBars
                     var definition = item.CommandDefinition;
                     if (definition == null)
                         continue;
-                    // Each toolbar item has its own Command, so the Tag an explorer sets on its
-                    // toolbar's commands targets that explorer alone.
-                    var command = new Command(definition);
-                    model.Add(new CommandToolBarItem(command, new TargetableCommand(command)));
+                    // The one Command of the definition that menus get too, so a Tag set through
+                    // either reaches both.
+                    var command = commandService.GetCommand(definition);
+                    model.Add(new CommandToolBarItem(command, commandService.GetTargetableCommand(command)));
                 }
             }
             Items.Add(model);
