@@ -13,31 +13,19 @@ public static class AssemblySource
 }
 
 /// <summary>
-/// Hooks the running Application: its Startup goes to OnStartup, IoC goes to the overridable
+/// Hooks the running Application: its Startup goes to OnStartup, IoC goes to the derived
 /// GetInstance/GetAllInstances/BuildUp, then Configure runs.
 /// </summary>
 public abstract class BootstrapperBase
 {
-    private bool isInitialized;
-
-    protected System.Windows.Application Application { get; set; }
-
     public void Initialize()
     {
-        if (isInitialized)
-            return;
-        isInitialized = true;
-
         PlatformProvider.Current = new XamlPlatformProvider();
         AssemblySource.Instance.Clear();
         AssemblySource.Instance.AddRange(SelectAssemblies());
 
-        Application = System.Windows.Application.Current;
-        if (Application != null)
-        {
-            Application.Startup += OnStartup;
-            Application.Exit += OnExit;
-        }
+        if (System.Windows.Application.Current is { } application)
+            application.Startup += OnStartup;
 
         IoC.GetInstance = GetInstance;
         IoC.GetAllInstances = GetAllInstances;
@@ -46,34 +34,17 @@ public abstract class BootstrapperBase
         Configure();
     }
 
-    protected virtual void Configure()
-    {
-    }
+    protected abstract void Configure();
 
-    protected virtual IEnumerable<Assembly> SelectAssemblies()
-    {
-        return new[] { Assembly.GetEntryAssembly() ?? GetType().Assembly };
-    }
+    protected abstract IEnumerable<Assembly> SelectAssemblies();
 
-    protected virtual object GetInstance(Type service, string key)
-    {
-        return Activator.CreateInstance(service);
-    }
+    protected abstract object GetInstance(Type service, string key);
 
-    protected virtual IEnumerable<object> GetAllInstances(Type service)
-    {
-        return new[] { Activator.CreateInstance(service) };
-    }
+    protected abstract IEnumerable<object> GetAllInstances(Type service);
 
-    protected virtual void BuildUp(object instance)
-    {
-    }
+    protected abstract void BuildUp(object instance);
 
     protected virtual void OnStartup(object sender, StartupEventArgs e)
-    {
-    }
-
-    protected virtual void OnExit(object sender, EventArgs e)
     {
     }
 }

@@ -1,7 +1,6 @@
 // Plain stand-in for Caliburn.Micro (WPF platform): the Message.Attach attached property.
 using System.Reflection;
 using System.Windows;
-using System.Windows.Controls.Primitives;
 
 namespace Caliburn.Micro;
 
@@ -10,7 +9,7 @@ namespace Caliburn.Micro;
 /// method of that name runs on the first DataContext, from the element up its parents, that has it
 /// (so an item template reaches its view's model). Arguments may be $eventArgs, $source,
 /// $dataContext, ElementName.Property (a named element of the view) or literals. Without
-/// [Event X], Click is used (MouseLeftButtonUp where there is no Click).
+/// [Event X], Click is used.
 /// </summary>
 public static class Message
 {
@@ -30,22 +29,19 @@ public static class Message
         {
             string eventName = null;
             var action = message;
-            var eq = message.IndexOf("] =", StringComparison.Ordinal);
-            if (eq < 0)
-                eq = message.IndexOf("]=", StringComparison.Ordinal);
-            if (message.StartsWith("[Event", StringComparison.Ordinal) && eq > 0)
+            if (message.StartsWith("[Event", StringComparison.Ordinal))
             {
-                eventName = message.Substring(6, eq - 6).Trim();
-                action = message.Substring(message.IndexOf('=', eq) + 1).Trim();
+                var close = message.IndexOf(']');
+                eventName = message.Substring(6, close - 6).Trim();
+                action = message.Substring(message.IndexOf('=', close) + 1).Trim();
             }
             if (action.StartsWith("[Action", StringComparison.Ordinal))
                 action = action.Substring(7, action.LastIndexOf(']') - 7).Trim();
 
-            var routedEvent = FindEvent(element.GetType(), eventName ?? (element is ButtonBase ? "Click" : "MouseLeftButtonUp"));
+            var routedEvent = FindEvent(element.GetType(), eventName ?? "Click");
             if (routedEvent == null)
                 continue;
-            var invocation = action;
-            element.AddHandler(routedEvent, new RoutedEventHandler((sender, args) => Invoke(element, invocation, args)));
+            element.AddHandler(routedEvent, new RoutedEventHandler((sender, args) => Invoke(element, action, args)));
         }
     }
 
@@ -92,7 +88,7 @@ public static class Message
                 "$eventargs" => args,
                 "$source" => element,
                 "$datacontext" => (element as FrameworkElement)?.DataContext,
-                _ => TryElementProperty(element, arguments[i], out var property) ? property : arguments[i].Trim('\'')
+                _ => TryElementProperty(element, arguments[i], out var property) ? property : arguments[i]
             };
             if (value is string s && parameters[i].ParameterType != typeof(string))
                 value = Convert.ChangeType(s, parameters[i].ParameterType);

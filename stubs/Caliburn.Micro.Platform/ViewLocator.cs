@@ -10,13 +10,9 @@ namespace Caliburn.Micro;
 /// </summary>
 public static class ViewLocator
 {
-    public static Type LocateTypeForModelType(Type modelType, object context)
+    public static Type LocateTypeForModelType(Type modelType)
     {
         var name = modelType.FullName;
-        var tick = name.IndexOf('`');
-        if (tick >= 0)
-            name = name.Substring(0, tick);
-
         var candidates = new List<string>();
         if (name.EndsWith("ViewModel"))
         {
@@ -39,9 +35,9 @@ public static class ViewLocator
         return null;
     }
 
-    public static UIElement LocateForModel(object model, DependencyObject displayLocation, object context)
+    public static UIElement LocateForModel(object model)
     {
-        var viewType = LocateTypeForModelType(model.GetType(), context);
+        var viewType = LocateTypeForModelType(model.GetType());
         if (viewType == null)
             return new TextBlock { Text = "Cannot find view for " + model.GetType() + "." };
         return (UIElement)Activator.CreateInstance(viewType);
@@ -85,7 +81,7 @@ public static class View
         }
         var view = e.NewValue is IViewAware aware && aware.GetView(null) is UIElement existing && existing is not Window && VisualParentless(existing)
             ? existing
-            : ViewLocator.LocateForModel(e.NewValue, host, null);
+            : ViewLocator.LocateForModel(e.NewValue);
         ViewModelBinder.Bind(e.NewValue, view, null);
         host.Content = view;
     }

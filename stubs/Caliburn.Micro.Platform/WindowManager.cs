@@ -37,7 +37,7 @@ public class WindowManager : IWindowManager
 
     protected virtual async Task<Window> CreateWindowAsync(object rootModel, bool isDialog, object context, IDictionary<string, object> settings)
     {
-        var view = ViewLocator.LocateForModel(rootModel, null, context);
+        var view = ViewLocator.LocateForModel(rootModel);
         var window = view as Window;
         if (window == null)
         {

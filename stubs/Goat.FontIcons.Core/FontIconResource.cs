@@ -6,10 +6,6 @@ namespace Goat.FontIcons.Core;
 
 public abstract class FontIconResource
 {
-    protected FontIconResource()
-    {
-    }
-
     public IDictionary<string, FontFamily> FontFamilies { get; } = new Dictionary<string, FontFamily>();
 
     public IDictionary<string, string> FontIcons { get; set; } = new Dictionary<string, string>();

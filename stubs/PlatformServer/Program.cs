@@ -58,7 +58,7 @@ app.MapPost("/repository", async (HttpRequest request) =>
         var url = new Uri(path).AbsoluteUri;
         bench.ProjectToGit.RemoveAll(g => g.ProjectId == project);
         bench.ProjectToGit.Add(new GitLink { ProjectId = project, DirectoryUrl = url });
-        return Results.Json(new { success = true, message = "", url });
+        return Results.Json(new { success = true, message = "" });
     }
 });
 

@@ -6,7 +6,6 @@ namespace Solbevex.Application.Main.Tests;
 /// <summary>
 /// The bootstrapper reads config.json from the working directory, which these tests change.
 /// </summary>
-[Collection(nameof(ConfigurationBootstrapperTests))]
 public class ConfigurationBootstrapperTests
 {
     private static Microsoft.Extensions.Configuration.IConfiguration StartIn(string directory)

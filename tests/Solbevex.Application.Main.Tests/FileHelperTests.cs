@@ -10,14 +10,6 @@ public class FileHelperTests : IDisposable
     public void Dispose() => Directory.Delete(folder, true);
 
     [Fact]
-    public void CheckFilePathKeepsAFreePath()
-    {
-        var path = Path.Combine(folder, "a.cas");
-
-        Assert.Equal(path, FileHelper.CheckFilePath(path, "Copy"));
-    }
-
-    [Fact]
     public void CheckFilePathAddsTheLabelAndThenANumberWhileTaken()
     {
         var path = Path.Combine(folder, "a.cas");

@@ -167,7 +167,7 @@ namespace PlatformSdks.Utility
         /// <summary>
         /// Splits a web URL into repository, branch and folder (see the class summary).
         /// </summary>
-        internal static (string RepoUrl, string Branch, string Folder) SplitWebUrl(string webUrl)
+        private static (string RepoUrl, string Branch, string Folder) SplitWebUrl(string webUrl)
         {
             var match = Regex.Match(webUrl, @"^(?<repo>.+?)(/-)?/tree/(?<branch>[^/]+)(/(?<folder>.*?))?/?$");
             if (!match.Success)

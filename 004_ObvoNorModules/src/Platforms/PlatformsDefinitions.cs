@@ -1,4 +1,3 @@
-using System.IO;
 using ObvoNor.Core;
 
 namespace ObvoNor.Modules.Platforms;
@@ -8,11 +7,6 @@ namespace ObvoNor.Modules.Platforms;
 /// </summary>
 public static class AppJsonDataDefine
 {
-    /// <summary>
-    /// Folder of the imported TSFMU files, relative to the working copy.
-    /// </summary>
-    public static readonly string JsonFileFolder = Path.Combine(Interface.Configurations.CasesFolder, FolderNames.fc);
-
     /// <summary>
     /// The API library file.
     /// </summary>
@@ -105,18 +99,6 @@ public static class FolderNames
     /// TSFMU files.
     /// </summary>
     public const string fc = "Tsfmu";
-}
-
-/// <summary>
-/// Dialog settings keys.
-/// </summary>
-public static class HandyControlProperties
-{
-    public const string WidthName = "Width";
-
-    public const string HeightName = "Height";
-
-    public const string Title = "Title";
 }
 
 public static class FileCategory

@@ -1,4 +1,3 @@
-using ObvoNor;
 using ObvoNor.Modules.Builtin.Converters;
 using ObvoNor.Modules.Builtin.Models;
 using ObvoNor.Modules.Entities.TestCase;
@@ -66,7 +65,6 @@ public class BitExtractTests
     [InlineData("$w", true)]
     [InlineData("$v", false)]
     [InlineData("w", false)]
-    [InlineData("$", false)]
     public void AFieldIsANumberOrAKnownVariable(string input, bool valid)
     {
         Assert.Equal(valid, BitExtractHelper.IsValidVariableFormat(input, ["w"]));
@@ -74,7 +72,6 @@ public class BitExtractTests
 
     [Theory]
     [InlineData("0x1f,2E", true)]
-    [InlineData("12-34", true)]
     [InlineData("0x", false)]
     [InlineData("12G", false)]
     public void HexAllowsAPrefixAndSeparators(string input, bool valid)

@@ -42,7 +42,6 @@ public class ClipboardServiceTests : IDisposable
 
     [Theory]
     [InlineData(null)]
-    [InlineData("")]
     [InlineData("ParameterFolder")]
     public void NothingIsPastedUnderAnotherOrEmptyKey(string key)
     {

@@ -22,8 +22,6 @@ namespace ObvoNor.Tests.LocalProjects;
 /// </summary>
 public class LocalProjectHost : IDisposable
 {
-    public const string Name = "Local project parts";
-
     private readonly CompositionContainer container;
 
     public LocalProjectHost()
@@ -57,12 +55,4 @@ public class LocalProjectHost : IDisposable
     /// </summary>
     public static void WaitFor(Func<bool> condition) =>
         Assert.True(SpinWait.SpinUntil(condition, TimeSpan.FromSeconds(10)));
-}
-
-/// <summary>
-/// IoC and the files beside the program are global, so the tests that use them run alone.
-/// </summary>
-[CollectionDefinition(LocalProjectHost.Name, DisableParallelization = true)]
-public class LocalProjectCollection
-{
 }

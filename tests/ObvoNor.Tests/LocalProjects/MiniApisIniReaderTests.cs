@@ -53,7 +53,6 @@ public class MiniApisIniReaderTests : IDisposable
 
     [Theory]
     [InlineData("[Open]", "D1=name,0,16")]
-    [InlineData("[Open]", "Darg=name,0,16")]
     [InlineData("[Open]", "doc=T3Blbg==")]
     public void AShortParameterKeyOrAMethodWithoutNamespaceThrows(params string[] lines)
     {

@@ -12,7 +12,6 @@ namespace ObvoNor.Tests.LocalProjects;
 /// Opening a local project: the case repositories become the project tree, the resources folder
 /// fills the signal and library explorers.
 /// </summary>
-[Collection(LocalProjectHost.Name)]
 public class OpenLocalProjectTests : IDisposable
 {
     private readonly LocalProjectHost host = new();

@@ -14,7 +14,6 @@ namespace ObvoNor.Tests.LocalProjects;
 /// Paste in the project explorer, run by its handler on the loaded project tree, after a copy or a
 /// cut put nodes on the clipboard.
 /// </summary>
-[Collection(LocalProjectHost.Name)]
 public class ProjectCommandsTests : IDisposable
 {
     private readonly LocalProjectHost host = new();

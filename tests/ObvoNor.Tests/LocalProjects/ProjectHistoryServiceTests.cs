@@ -8,7 +8,6 @@ namespace ObvoNor.Tests.LocalProjects;
 /// The start page's history (常用工程.xml beside the program): newest first, one entry per path,
 /// at most 20, kept across starts. Run alone: a platform load records into the same file.
 /// </summary>
-[Collection(LocalProjectHost.Name)]
 public class ProjectHistoryServiceTests : IDisposable
 {
     private static readonly string HistoryFile = Path.Combine(AppContext.BaseDirectory, "常用工程.xml");

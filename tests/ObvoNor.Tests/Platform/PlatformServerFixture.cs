@@ -137,7 +137,7 @@ public sealed class PlatformServerFixture : IDisposable
     }
 }
 
-[CollectionDefinition("PlatformServer", DisableParallelization = true)]
+[CollectionDefinition("PlatformServer")]
 public class PlatformServerCollection : ICollectionFixture<PlatformServerFixture>
 {
 }

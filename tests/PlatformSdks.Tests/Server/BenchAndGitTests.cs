@@ -53,10 +53,10 @@ public class BenchAndGitTests
     private string NewFolder() => Directory.CreateDirectory(Path.Combine(_server.Temp, Guid.NewGuid().ToString("N"))).FullName;
 
     private GitCommitRequest Commit(string remote, string local) =>
-        new GitCommitRequest { RemoteUrl = remote, LocalPath = local, PersonalAccessToken = "", GitExePath = _server.GitExePath, FilePaths = new List<string>() };
+        new GitCommitRequest { RemoteUrl = remote, LocalPath = local, GitExePath = _server.GitExePath };
 
     private GitFileRequest File(string remote, string local) =>
-        new GitFileRequest { RemoteUrl = remote, LocalPath = local, PersonalAccessToken = "", GitExePath = _server.GitExePath };
+        new GitFileRequest { RemoteUrl = remote, LocalPath = local, GitExePath = _server.GitExePath };
 
     [Fact]
     public async Task CreateRepository_LinksTheBenchToANewBareRepository()

@@ -1,5 +1,4 @@
 using System.ComponentModel.Composition;
-using System.IO;
 using ObvoNor.Modules.Entities.TestCase;
 using ObvoNor.Modules.Explorers.Library.ViewModels;
 using ObvoNor.Modules.Explorers.Signal.ViewModels;

@@ -59,6 +59,6 @@ namespace ObvoNor.Core
         /// <summary>
         /// Data format of dragged tree-grid rows, as the case editor reads them.
         /// </summary>
-        public const string EesPortEdit_RowDropDataKey = "TreeNodeCollection";
+        public const string EesPortEdit_RowDropDataKey = ObvoNor.Modules.Entities.TestCase.Constants.TreenodeCollection;
     }
 }

@@ -46,7 +46,6 @@ public class Command : PropertyChangedBase
     private bool enabled = true;
     private string text;
     private string toolTip;
-    private Uri iconSource;
     private object tag;
     private object meta;
 
@@ -66,11 +65,6 @@ public class Command : PropertyChangedBase
     public string Text { get => text; set => Set(ref text, value); }
 
     public string ToolTip { get => toolTip; set => Set(ref toolTip, value); }
-
-    /// <summary>
-    /// Read from the definition when first asked (the views of these stand-ins show text only).
-    /// </summary>
-    public Uri IconSource { get => iconSource ??= CommandDefinition.IconSource; set => Set(ref iconSource, value); }
 
     public object Tag { get => tag; set => Set(ref tag, value); }
 

@@ -1,11 +1,9 @@
-using Caliburn.Micro;
-
 namespace ObvoNor.Modules.CaseEditor.ViewModels.Tools
 {
     /// <summary>
-    /// One row of the attached fields panel of the case editor.
+    /// The attached fields view imports its static members (using static); the view uses none of them.
     /// </summary>
-    public class AttachedFieldEditorItemViewModel : PropertyChangedBase
+    public class AttachedFieldEditorItemViewModel
     {
     }
 }

@@ -228,10 +228,16 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
 
     /// <summary>
     /// Checks the open case documents again, so their signal steps are compared with the signals
-    /// just loaded.
+    /// just loaded. LoadData reads them off the UI thread, so the check waits until the tree is in
+    /// place.
     /// </summary>
-    public void RefreshAllLinkedSignalValue()
+    public async void RefreshAllLinkedSignalValue()
     {
+        while (m_IsLoading)
+        {
+            await Task.Delay(50);
+        }
+
         var caseCheckService = IoC.Get<Modules.Message.ICaseCheckService>();
         foreach (var document in m_Shell.Documents.OfType<PersistedDocument>())
         {

@@ -63,13 +63,5 @@ namespace PlatformSdks.Platform.Polarion.Generated.Project {
             inValue.userID = userID;
             return ((ProjectWebService)(this)).getUserAsync(inValue);
         }
-        
-        public virtual System.Threading.Tasks.Task OpenAsync() {
-            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndOpen));
-        }
-        
-        public virtual System.Threading.Tasks.Task CloseAsync() {
-            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginClose(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndClose));
-        }
     }
 }
