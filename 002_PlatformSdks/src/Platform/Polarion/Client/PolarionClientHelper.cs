@@ -301,8 +301,8 @@ namespace PlatformSdks.Platform.Polarion.Client
         }
 
         /// <summary>
-        /// success reports whether a logInResponse element exists. That name is queried with no
-        /// namespace, so the check is true only when the server sends the element unqualified.
+        /// success reports whether a logInResponse element exists. That name is matched by local
+        /// name, so the check is true whether or not the server qualifies the element.
         /// </summary>
         public static (string? sessionID, bool success) ParseLoginResponse(string xml)
         {
@@ -316,7 +316,7 @@ namespace PlatformSdks.Platform.Polarion.Client
             // while success may still be true.
             var sessionNode = xdoc.SelectSingleNode("/soapenv:Envelope/soapenv:Header/ns1:sessionID", ns);
             var sessionId = sessionNode?.InnerText;
-            var success = xdoc.SelectSingleNode("/soapenv:Envelope/soapenv:Body/logInResponse", ns) != null;
+            var success = xdoc.SelectSingleNode("/soapenv:Envelope/soapenv:Body/*[local-name()='logInResponse']", ns) != null;
             return (sessionId, success);
         }
 
