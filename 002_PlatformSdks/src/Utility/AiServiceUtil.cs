@@ -689,13 +689,13 @@ namespace PlatformSdks.Utility
 
             // 6. 逐行读取 SSE 流
             var stream2 = await response.Content.ReadAsStreamAsync();
+            using (cancellationToken.Register(() => stream2.Dispose()))
             using (var reader = new StreamReader(stream2))
             {
                 while (true)
                 {
-                    // Cancellation is checked only between lines. ReadLineAsync takes no token, so
-                    // a stalled stream keeps waiting until the server sends a line or closes the
-                    // connection.
+                    // Cancellation is checked between lines. ReadLineAsync takes no token, so a
+                    // cancel during a read closes the stream, which ends the pending read.
                     if (cancellationToken.IsCancellationRequested)
                     {
                         break;
@@ -710,6 +710,10 @@ namespace PlatformSdks.Utility
                     }
                     catch (Exception ex)
                     {
+                        if (cancellationToken.IsCancellationRequested)
+                        {
+                            break;
+                        }
                         _log.Error("读取SSE流异常: " + ex.Message, ex);
                         readError = "读取SSE流异常: " + ex.Message;
                     }
