@@ -78,16 +78,16 @@ public class DialogPage : Screen, IDialogPage
     /// </summary>
     /// <param name="settings"></param>
     /// <returns></returns>
-    public Task<MessageBoxResult> ShowDialogAsync(IDictionary<string, object> settings)
+    public async Task<MessageBoxResult> ShowDialogAsync(IDictionary<string, object> settings)
     {
         var windowManager = IoC.Get<DialogManager>();
         // The page has to be attached before showing, so the host view has content to bind when it
         // loads.
         _dialogViewModel.DialogPage = this;
         // 展示会话框主体，此方法不阻塞
-        windowManager.ShowDialogAsync(_dialogViewModel, null, settings);
+        await windowManager.ShowDialogAsync(_dialogViewModel, null, settings);
 
-        return Task.FromResult(DialogResult);
+        return DialogResult;
     }
 
     /// <summary>
