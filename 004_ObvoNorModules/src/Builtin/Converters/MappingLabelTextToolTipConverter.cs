@@ -37,9 +37,9 @@ public class MappingLabelTextToolTipConverter : IMultiValueConverter
                 return string.Empty;
             }
 
-            // The cast yields null when Content is not a SignalInfo, and reading Source then
-            // throws, whereas the background converter shows red for the same case.
-            return string.Format(Resources.ValMappingNameExists, (mappingLabelItem.Content as SignalInfo).Source);
+            // The cast yields null when Content is not a SignalInfo, and Source is then taken as
+            // null, so the message still shows, as the background converter shows red for the same case.
+            return string.Format(Resources.ValMappingNameExists, (mappingLabelItem.Content as SignalInfo)?.Source);
         }
         return string.Empty;
     }
