@@ -610,8 +610,18 @@ public class ReadEditViewModel : DialogPage, IFuncDialog
             {
                 model.PollingCycle = PollingCycle;
                 model.PollingCycleUnit = PollingCycleUnit;
-                // 将轮询周期信息追加到期望值表达式中
-                model.Expectation += $"..{PollingCycle},{PollingCycleUnit}...";
+                // 将轮询周期信息追加到期望值表达式中（先去掉上次保存时追加的轮询后缀）
+                var storedExpectation = model.Expectation ?? string.Empty;
+                if (storedExpectation.Length > 4 && storedExpectation.EndsWith("...", System.StringComparison.Ordinal))
+                {
+                    var pollingStart = storedExpectation.LastIndexOf("..", storedExpectation.Length - 4, System.StringComparison.Ordinal);
+                    if (pollingStart >= 0)
+                    {
+                        storedExpectation = storedExpectation[..pollingStart];
+                    }
+                }
+
+                model.Expectation = storedExpectation + $"..{PollingCycle},{PollingCycleUnit}...";
             }
         }
         else
@@ -726,7 +736,7 @@ public class ReadEditViewModel : DialogPage, IFuncDialog
             // Deviations[0] is "none"; the "+-" suffix is only emitted for numeric types, so
             // string comparisons never carry a tolerance even if one is configured. Example: "==",
             // "5", absolute "0.1" with no time option gives "==,5+-0.1".
-            if (model.DeviationType != Deviations[0] && variableModel.DataType.IsNumericType())
+            if (!string.IsNullOrEmpty(model.DeviationType) && model.DeviationType != Deviations[0] && variableModel.DataType.IsNumericType())
             {
                 deviationValue = "+-" + model.DeviationValue;
             }
@@ -892,7 +902,8 @@ public class ReadEditViewModel : DialogPage, IFuncDialog
             if (step.ExpectationEnabled)
             {
                 var expectationDeviation = string.Empty;
-                if (step.DeviationType != Deviations[0] && variableModel.DataType.IsNumericType())
+                // Every array type holds numbers, so any deviation but "none" is kept.
+                if (!string.IsNullOrEmpty(step.DeviationType) && step.DeviationType != Deviations[0])
                 {
                     expectationDeviation = "+-" + step.DeviationValue;
                 }
