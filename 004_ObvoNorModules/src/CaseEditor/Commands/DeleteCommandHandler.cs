@@ -31,9 +31,10 @@ namespace ObvoNor.Modules.CaseEditor.Commands
                     return Task.CompletedTask;
                 }
 
-                // The query is deferred, so the selection is re-read while children are removed;
-                // removal touches the parent's children, not the selection collection.
-                foreach (var item in stepTreeItems)
+                // The selection is read once; steps lying under another selected step are released
+                // through that step, so each step is counted once.
+                var selectedItems = stepTreeItems.ToList();
+                foreach (var item in selectedItems.Where(t => !selectedItems.Any(p => IsDescendant(p, t))).ToList())
                 {
                     // Removing before releasing references means a variable whose count reaches
                     // zero is dropped from the variable tree after its last step is gone.
@@ -46,6 +47,19 @@ namespace ObvoNor.Modules.CaseEditor.Commands
             }
 
             return Task.CompletedTask;
+        }
+
+        private static bool IsDescendant(StepTreeItem ancestor, StepTreeItem item)
+        {
+            foreach (var child in ancestor.Children)
+            {
+                if (child is StepTreeItem step && (step == item || IsDescendant(step, item)))
+                {
+                    return true;
+                }
+            }
+
+            return false;
         }
 
         /// <summary>
