@@ -99,17 +99,17 @@ public class CaseFileTests : IDisposable
     }
 
     [Fact]
-    public async Task AFileThatIsNoCaseOpensEmptyAndIsNotReadAgain()
+    public async Task AFileThatIsNoCaseFailsToOpenAndIsReadAgainOnceItIsOne()
     {
         File.WriteAllText(path, "not xml");
         var editor = CaseEditors.New();
 
-        await editor.Load(path);
+        await Assert.ThrowsAsync<InvalidOperationException>(() => editor.Load(path));
+        Assert.False(editor.CaseLoaded);
         XmlSerialize<TestCase>.Write(new TestCase { TestSteps = [CaseEditors.Step("Wait")] }, path);
         await editor.Load(path);
 
-        Assert.Empty(editor.CaseEditorTree.Tree.Children);
-        Assert.True(editor.CaseLoaded);
+        Assert.Single(editor.CaseEditorTree.Tree.Children);
     }
 
     [Fact]

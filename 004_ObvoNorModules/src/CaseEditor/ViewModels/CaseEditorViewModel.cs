@@ -97,6 +97,7 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
             _localVariableToolBars = IoC.Get<ToolBarsViewModel>();
 
             DropHelper = new DropHelper();
+            Deactivated += CaseEditor_Deactivated;
         }
 
         public bool EditEnable
@@ -568,6 +569,9 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                     }
                     else
                     {
+                        if (targetItem.Parent == sourceOfInsertPos &&
+                            sourceOfInsertPos.Children.IndexOf(targetItem) < posIndex)
+                            posIndex--;
                         targetItem.Parent.Children.Remove(targetItem);
                         // Inserting at Count is the same as appending. The branch keeps the move
                         // valid when the target was the last child.
@@ -585,6 +589,9 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                     // Above means the target's current index, which pushes the target down by one.
                     if (!e.IsFromOutSideSource)
                     {
+                        if (targetItem.Parent == sourceOfInsertPos &&
+                            sourceOfInsertPos.Children.IndexOf(targetItem) < posIndex)
+                            posIndex--;
                         targetItem.Parent.Children.Remove(targetItem);
                         sourceOfInsertPos.Children.Insert(posIndex, targetItem);
                         targetItem.Parent = sourceOfInsertPos;
@@ -625,7 +632,22 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                             break;
                         }
 
-                    // The fallback inserts the clone, not targetItem.
+                    // The fallback inserts after the drop target. A moved step is relocated, and an
+                    // outside step is inserted as the clone.
+                    if (!e.IsFromOutSideSource)
+                    {
+                        if (targetItem.Parent == sourceOfInsertPos &&
+                            sourceOfInsertPos.Children.IndexOf(targetItem) < posIndex)
+                            posIndex--;
+                        targetItem.Parent.Children.Remove(targetItem);
+                        if (posIndex + 1 < sourceOfInsertPos.Children.Count)
+                            sourceOfInsertPos.Children.Insert(posIndex + 1, targetItem);
+                        else
+                            sourceOfInsertPos.Children.Add(targetItem);
+                        targetItem.Parent = sourceOfInsertPos;
+                        break;
+                    }
+
                     sourceOfInsertPos.Children.Insert(posIndex + 1, newItem);
                     newItem.Parent = sourceOfInsertPos;
                     break;
@@ -633,6 +655,14 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                 case DropPosition.None:
                     // This covers the empty-area case. posIndex is 0 there and is not used,
                     // because the step is appended.
+                    if (!e.IsFromOutSideSource)
+                    {
+                        targetItem.Parent.Children.Remove(targetItem);
+                        sourceOfInsertPos.Children.Add(targetItem);
+                        targetItem.Parent = sourceOfInsertPos;
+                        break;
+                    }
+
                     sourceOfInsertPos.Children.Add(newItem);
                     newItem.Parent = sourceOfInsertPos;
                     break;
@@ -640,7 +670,8 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
 
             IsDirty = true;
 
-            OperateVariablesAndMapping(newItem);
+            if (e.IsFromOutSideSource)
+                OperateVariablesAndMapping(newItem);
         }
 
         /// <summary>
@@ -811,8 +842,7 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
             {
                 try
                 {
-                    // Read and parse failures are swallowed by the empty catch. The editor then
-                    // stays empty but is still marked as loaded.
+                    // Read and parse failures are passed on to the caller.
                     var xCase = XmlSerialize<XCaseMode>.Read(filePath);
 
                     if (xCase != null)
@@ -871,17 +901,18 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
                                 VariableTree.Children.Add(item);
                             }
                     }
+
+                    // Only a read that parsed marks the case loaded, so a failed one is tried again.
+                    CaseLoaded = true;
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             finally
             {
                 _isLoadingFile = false;
-                // CaseLoaded is set even after a failed read, so DoLoad is never retried on this
-                // instance.
-                CaseLoaded = true;
             }
         }
 
@@ -982,6 +1013,9 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
         /// </summary>
         public async Task AddMapping()
         {
+            if (!_enableEdited)
+                return;
+
             var cmdEditDialog = IoC.Get<LocalMappingEditViewModel>();
             cmdEditDialog.SetDataContext(null, BuildMetaData(), CaseEditorTree.Tree);
 
@@ -1070,6 +1104,9 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
 
         public async Task AddVariable()
         {
+            if (!_enableEdited)
+                return;
+
             var cmdEditDialog = IoC.Get<LocalVariableEditViewModel>();
             // No step tree is passed when a variable is created, unlike when one is edited.
             cmdEditDialog.SetDataContext(null, VariableTree.Children.OfType<VariableItem>().ToList(), null);
