@@ -51,11 +51,15 @@ public class MiniApisIniReaderTests : IDisposable
         Assert.Empty(MiniAPIsIniReader.LoadFromFile(file + ".missing"));
     }
 
-    [Theory]
-    [InlineData("[Open]", "D1=name,0,16")]
-    [InlineData("[Open]", "doc=T3Blbg==")]
-    public void AShortParameterKeyOrAMethodWithoutNamespaceThrows(params string[] lines)
+    [Fact]
+    public void AShortParameterKeyThrows()
     {
-        Assert.ThrowsAny<Exception>(() => Read(lines));
+        Assert.ThrowsAny<Exception>(() => Read("[Open]", "D1=name,0,16"));
+    }
+
+    [Fact]
+    public void AMethodWithoutNamespaceIsGroupedUnderAnEmptyOne()
+    {
+        Assert.Equal("Open", Assert.Single(Assert.Single(Read("[Open]", "doc=T3Blbg==")).Value[""]).Name);
     }
 }

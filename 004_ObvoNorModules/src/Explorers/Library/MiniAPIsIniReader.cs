@@ -125,11 +125,11 @@ public static class MiniAPIsIniReader
 		Dictionary<string, List<MethodInfo>> result = new();
 
 		// Namespaces are not deduplicated, so a group repeats here and is just reassigned. A
-		// method without a namespace line makes Equals throw.
-		var namespaces = methods.Values.Select(x => x.Namespace).ToList();
+		// method without a namespace line is grouped under an empty namespace.
+		var namespaces = methods.Values.Select(x => x.Namespace ?? string.Empty).ToList();
 		foreach (var group in namespaces)
 		{
-			var methodsenurm = methods.Values.Where(x => x.Namespace.Equals(group)).ToList();
+			var methodsenurm = methods.Values.Where(x => (x.Namespace ?? string.Empty).Equals(group)).ToList();
 			// 将结果存储到字典中
 			result[group] = methodsenurm;
 		}
