@@ -99,4 +99,14 @@ public class ProjectCommandsTests : IDisposable
         Assert.Equal(Path.Combine("Archive", "Door", "open.cas"), File.ReadAllText(Path.Combine(cases, "Door", "open - _Merged.cas")));
         Assert.Contains(Node("Door").Children, c => c.Text == "open - _Merged.cas");
     }
+
+    [Fact]
+    public void AFolderCutAndPastedIntoItsOwnParentStaysAsItWas()
+    {
+        Copy(true, Node("Door"));
+        Paste(Cases);
+
+        Assert.True(File.Exists(Path.Combine(cases, "Door", "open.cas")));
+        Assert.Equal(["close.cas", "open.cas"], Node("Door").Children.Select(c => c.Text).Order());
+    }
 }

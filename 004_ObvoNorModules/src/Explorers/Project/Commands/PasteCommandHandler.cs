@@ -38,9 +38,10 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
             if (selectItem is null) return Task.CompletedTask;
             var searchPath = selectItem.Category;
 
-            // Run casts the selection to FolderItem unchecked, so a selected file item makes this
-            // cast throw; Update only ensures exactly one item is selected.
-            PasteImpl(searchPath, (FolderItem)selectItem);
+            // Run pastes only into a selected FolderItem; Update only ensures exactly one item is
+            // selected.
+            if (selectItem is not FolderItem selectFolder) return Task.CompletedTask;
+            PasteImpl(searchPath, selectFolder);
 
             return TaskUtility.Completed;
         }
@@ -133,6 +134,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
         {
             var category = folder.FullPath;
             var filePath = Path.Combine(category, folderItem.Text);
+            if (isCut && string.Equals(folderItem.FullPath, filePath, StringComparison.OrdinalIgnoreCase)) return;
             if (Directory.Exists(filePath))
             {
                 // First throws if the tree has no child with this path, so the tree must match the
