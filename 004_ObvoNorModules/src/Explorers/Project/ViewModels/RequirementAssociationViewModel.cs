@@ -173,7 +173,7 @@ namespace ObvoNor.Modules.Explorers.Project.ViewModels
             foreach (var item in _lsAssorciationRequirementId)
             {
                 RequirementDto reqDto = null;
-                foreach (var req in reps)
+                foreach (var req in reps ?? Enumerable.Empty<RequirementDto>())
                 {
                     if (req.Remark == item)
                     {
@@ -196,7 +196,7 @@ namespace ObvoNor.Modules.Explorers.Project.ViewModels
                 }
             }
 
-            // The null check comes after the loop above, which already iterates reps.
+            // The loop above treats a missing list as empty.
             if (reps != null)
             {
                 _lsRequirement.AddRange(reps);
@@ -233,50 +233,55 @@ namespace ObvoNor.Modules.Explorers.Project.ViewModels
             if (reqItem != null)
             {
                 IsLoading = true;
-                var lstCases = await _platform.GetLinkedTestcasesAsync(Service.DataContext.Project.ProjectId, reqItem.Id);
-                // Clearing first lets a node be expanded again without duplicating its cases.
-                reqItem.Children.Clear();
-                foreach (var c in lstCases)
+                try
                 {
-                    var @case = new CaseItem()
+                    var lstCases = await _platform.GetLinkedTestcasesAsync(Service.DataContext.Project.ProjectId, reqItem.Id);
+                    // Clearing first lets a node be expanded again without duplicating its cases.
+                    reqItem.Children.Clear();
+                    foreach (var c in lstCases)
                     {
-                        Id = c.TestCaseId,
-                        Text = c.TestCaseName,
-                        Content = c.Description,
-                    };
-                    reqItem.Children.Add(@case);
-
-                    @case.Parent = reqItem;
-                    TreeItemBase findItem = null;
-                    // Search puts the same item objects from the full tree into the filter tree
-                    // and sets their Parent to it, so after a search that Parent check points at
-                    // the filter tree.
-                    if (reqItem.Parent == _filterTree)
-                    {
-                        findItem = _parentTree.Children.FirstOrDefault(e => e.Id == reqItem.Id);
-                    }
-
-                    if (reqItem.Parent == _parentTree)
-                    {
-                        findItem = _filterTree.Children.FirstOrDefault(e => e.Id == reqItem.Id);
-                    }
-
-                    if (findItem != null)
-                    {
-                        // A separate CaseItem is used because one node cannot have two parents.
-                        var mirrorCase = new CaseItem()
+                        var @case = new CaseItem()
                         {
                             Id = c.TestCaseId,
                             Text = c.TestCaseName,
                             Content = c.Description,
                         };
+                        reqItem.Children.Add(@case);
 
-                        findItem.Children.Add(mirrorCase);
-                        mirrorCase.Parent = findItem;
+                        @case.Parent = reqItem;
+                        TreeItemBase findItem = null;
+                        // Search puts the same item objects from the full tree into the filter tree
+                        // and sets their Parent to it, so after a search that Parent check points at
+                        // the filter tree.
+                        if (reqItem.Parent == _filterTree)
+                        {
+                            findItem = _parentTree.Children.FirstOrDefault(e => e.Id == reqItem.Id);
+                        }
+
+                        if (reqItem.Parent == _parentTree)
+                        {
+                            findItem = _filterTree.Children.FirstOrDefault(e => e.Id == reqItem.Id);
+                        }
+
+                        if (findItem != null)
+                        {
+                            // A separate CaseItem is used because one node cannot have two parents.
+                            var mirrorCase = new CaseItem()
+                            {
+                                Id = c.TestCaseId,
+                                Text = c.TestCaseName,
+                                Content = c.Description,
+                            };
+
+                            findItem.Children.Add(mirrorCase);
+                            mirrorCase.Parent = findItem;
+                        }
                     }
                 }
-                IsLoading = false;
-
+                finally
+                {
+                    IsLoading = false;
+                }
             }
         }
 
