@@ -38,6 +38,7 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
     private string m_TempPath;
     private ExplorerViewModel m_Explorer;
     private SignalTree m_Tree;
+    private SignalTree m_LoadingTree;
     private SignalTree m_CachedTree;
     private bool m_CanRead;
     private bool m_CanWrite;
@@ -52,6 +53,7 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
         DisplayName = Resources.SignalTreeText;
         m_Explorer = explorer;
         this.m_CachedTree = new SignalTree();
+        this.m_Tree = new SignalTree();
     }
 
     internal string TempPath
@@ -73,14 +75,22 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
         }
 
         m_IsLoading = true;
-        // A fresh tree is filled off the UI thread and only handed to the explorer once complete,
-        // so the view never binds a half-loaded tree.
-        m_Tree = new SignalTree();
-        await Task.Run(LoadData);
-        // Runs after the await on the captured UI context, so the explorer binding is set on the
-        // UI thread.
-        this.m_Explorer.Tree = m_Tree;
-        m_IsLoading = false;
+        try
+        {
+            // A fresh tree is filled off the UI thread and only handed to the explorer once complete,
+            // so the view never binds a half-loaded tree.
+            m_LoadingTree = new SignalTree();
+            await Task.Run(LoadData);
+            // Runs after the await on the captured UI context, so the explorer binding is set on the
+            // UI thread.
+            m_Tree = m_LoadingTree;
+            this.m_Explorer.Tree = m_Tree;
+        }
+        finally
+        {
+            m_LoadingTree = null;
+            m_IsLoading = false;
+        }
     }
 
     protected override void OnViewLoaded(object view)
@@ -348,8 +358,8 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
 
     private void LoadData()
     {
-        // Runs on a worker thread and writes into m_Tree before it is published to the explorer.
-        JsonFormatSignalsReader.LoadSignalFromFolder(m_Tree, TempPath);
+        // Runs on a worker thread and writes into m_LoadingTree before it is published to the explorer.
+        JsonFormatSignalsReader.LoadSignalFromFolder(m_LoadingTree, TempPath);
     }
 
     /// <summary>
