@@ -52,6 +52,7 @@ namespace ObvoNor.Modules.MainWindow.Views
                 .Where(editor => editor.IsDirty)
                 .ToList();
 
+            var discardedCaseEditors = new List<CaseEditorViewModel>();
             if (modifiedCaseEditors.Any())
             {
                 var message = $"{Properties.Resources.MsgSaveModifiedCases}";
@@ -86,6 +87,7 @@ namespace ObvoNor.Modules.MainWindow.Views
                         // closing.
                         editor.IsDirty = false;
                     }
+                    discardedCaseEditors.AddRange(modifiedCaseEditors);
                     modifiedCaseEditors.Clear();
                 }
                 else if (result == MessageBoxResult.Cancel)
@@ -141,6 +143,10 @@ namespace ObvoNor.Modules.MainWindow.Views
                                 // A failed submit keeps the window open and shows the returned
                                 // message.
                                 e.Cancel = true;
+                                foreach (var editor in discardedCaseEditors)
+                                {
+                                    editor.IsDirty = true;
+                                }
                                 TMessageBox.Show(
                                     Properties.Resources.MsgSubmitFailed,
                                     gitSubmitResult?.Message,
@@ -166,6 +172,10 @@ namespace ObvoNor.Modules.MainWindow.Views
                         // Cancel returns before the local-project flag is reset.
                         case MessageBoxResult.Cancel:
                             e.Cancel = true;
+                            foreach (var editor in discardedCaseEditors)
+                            {
+                                editor.IsDirty = true;
+                            }
                             return;
                     }
                 }
