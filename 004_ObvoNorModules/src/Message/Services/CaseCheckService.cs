@@ -139,8 +139,9 @@ namespace ObvoNor.Modules.Message.Services
         private void OnCaseFileDeleted(object sender, FileSystemEventArgs e)
         {
             CancelScheduledCheck(e.FullPath);
-            // Runs on the watcher's thread, not the UI thread, unlike scheduled checks.
-            messages.ReplaceMessages(Path.GetFullPath(e.FullPath), Array.Empty<MessageItem>());
+            // Marshalled to the UI thread, like scheduled checks.
+            var deletedPath = Path.GetFullPath(e.FullPath);
+            Caliburn.Micro.Execute.OnUIThread(() => messages.ReplaceMessages(deletedPath, Array.Empty<MessageItem>()));
         }
 
         private void OnCaseFileRenamed(object sender, RenamedEventArgs e)
@@ -148,7 +149,8 @@ namespace ObvoNor.Modules.Message.Services
             // A rename clears messages under the old path and checks the file again under its new
             // path.
             CancelScheduledCheck(e.OldFullPath);
-            messages.ReplaceMessages(Path.GetFullPath(e.OldFullPath), Array.Empty<MessageItem>());
+            var oldPath = Path.GetFullPath(e.OldFullPath);
+            Caliburn.Micro.Execute.OnUIThread(() => messages.ReplaceMessages(oldPath, Array.Empty<MessageItem>()));
             ScheduleCheckFile(e.FullPath, TimeSpan.FromMilliseconds(500));
         }
 
