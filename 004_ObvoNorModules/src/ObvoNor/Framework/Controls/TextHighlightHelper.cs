@@ -81,9 +81,9 @@ namespace ObvoNor.Framework.Controls
 
             while (true)
             {
-                // IndexOf with a string argument compares culture-sensitively, so a match may not
-                // line up with keyword.Length in every culture.
-                var index = lowerText.IndexOf(lowerKeyword, startIndex);
+                // IndexOf compares ordinally here, so a match always spans exactly keyword.Length
+                // characters.
+                var index = lowerText.IndexOf(lowerKeyword, startIndex, StringComparison.Ordinal);
                 if (index == -1)
                 {
                     // Appends the tail after the last match, e.g. "abcab" with "ab" gives
