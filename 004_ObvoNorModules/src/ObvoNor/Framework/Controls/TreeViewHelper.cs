@@ -13,7 +13,19 @@ namespace ObvoNor.Framework.Controls
             "SelectedItem",
             typeof(object),
             typeof(TreeViewHelper),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSelectedItemChanged));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSelectedItemChanged, CoerceSelectedItem));
+
+
+        private static object CoerceSelectedItem(DependencyObject d, object baseValue)
+        {
+            if (d is TreeView treeView)
+            {
+                treeView.SelectedItemChanged -= TreeView_SelectedItemChanged;
+                treeView.SelectedItemChanged += TreeView_SelectedItemChanged;
+            }
+
+            return baseValue;
+        }
 
 
         public static object GetSelectedItem(DependencyObject obj)
