@@ -301,6 +301,10 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     }
                     else
                     {
+                        if (dropTree.Children.IndexOf(sourceConstant) > targetIndex)
+                        {
+                            targetIndex++;
+                        }
                         dropTree.Children.Remove(sourceConstant);
                         // After the removal, targetIndex can equal Count, for example when the
                         // last item is dragged; Add is used then.
@@ -325,6 +329,10 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     }
                     else
                     {
+                        if (dropTree.Children.IndexOf(sourceConstant) < targetIndex)
+                        {
+                            targetIndex--;
+                        }
                         dropTree.Children.Remove(sourceConstant);
                         // Insert is not bounds checked here, so targetIndex must still be at most
                         // Count after the removal.
@@ -357,6 +365,10 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     }
                     else
                     {
+                        if (dropTree.Children.IndexOf(sourceConstant) > targetIndex)
+                        {
+                            targetIndex++;
+                        }
                         dropTree.Children.Remove(sourceConstant);
                         if (targetIndex < dropTree.Children.Count)
                         {
@@ -372,6 +384,7 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     break;
                 case DropPosition.Default:
                     // 放到根节点
+                    dropTree.Children.Remove(sourceConstant);
                     dropTree.Children.Add(itemClone);
                     itemClone.Parent = dropTree;
                     CanSave = true;
@@ -450,9 +463,9 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                         var constant = first.Content as ConstantInfo;
                         if (constant != null)
                         {
-                            // CanSave is set to false when nothing changed, even if unsaved edits
-                            // from earlier are still pending.
-                            CanSave = constantClone.Name != constant.Name ||
+                            // CanSave stays true while unsaved edits from earlier are pending, and
+                            // becomes true when anything changed.
+                            CanSave = CanSave || constantClone.Name != constant.Name ||
                                 constant.Category != constantClone.Category ||
                                 constant.RealValue != constantClone.RealValue ||
                                 constant.Comment != constantClone.Comment;
