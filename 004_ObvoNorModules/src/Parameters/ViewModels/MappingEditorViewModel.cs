@@ -321,7 +321,12 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     {
                         // After removal, indexes past the dragged node shift down by one; the
                         // bounds check appends when the old index now points past the end.
+                        int dragIndex = parent.Children.IndexOf(dragSignaltNode);
                         parent.Children.Remove(dragSignaltNode);
+                        if (dragIndex > index)
+                        {
+                            index += 1;
+                        }
                         if (index < parent.Children.Count)
                         {
                             parent.Children.Insert(index, dragSignaltNode);
@@ -351,7 +356,13 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     }
                     else
                     {
+                        int dragIndex = parent.Children.IndexOf(dragSignaltNode);
                         parent.Children.Remove(dragSignaltNode);
+                        if (dragIndex >= 0 && dragIndex < index)
+                        {
+                            index -= 1;
+                        }
+
                         parent.Children.Insert(index, dragSignaltNode);
                         dragSignaltNode.Parent = parent;
                     }
@@ -377,7 +388,13 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     }
                     else
                     {
+                        // A move reorders just like DropBelow.
+                        int dragIndex = parent.Children.IndexOf(dragSignaltNode);
                         parent.Children.Remove(dragSignaltNode);
+                        if (dragIndex > index)
+                        {
+                            index += 1;
+                        }
                         if (index < parent.Children.Count)
                         {
                             parent.Children.Insert(index, dragSignaltNode);
@@ -393,8 +410,8 @@ namespace ObvoNor.Modules.Parameters.ViewModels
                     CanSave = true;
                     break;
                 case DropPosition.Default:
-                    // Default drops always append the clone, even for in-grid drags, leaving the
-                    // original in place as well.
+                    // Default drops append the clone; an in-grid drag takes the original out.
+                    parent.Children.Remove(dragSignaltNode);
                     parent.Children.Add(outSideNode);
                     outSideNode.Parent = parent;
                     CanSave = true;
