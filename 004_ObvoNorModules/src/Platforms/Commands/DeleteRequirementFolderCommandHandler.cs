@@ -4,6 +4,7 @@ using ObvoNor.Modules.Platforms.Models.Documents;
 using ObvoNor.Modules.Platforms.ViewModels;
 using ObvoNor.Properties;
 using Solbevex.Application.Main.Framework.Dialog;
+using System;
 using System.Windows;
 using System.Threading.Tasks;
 using System.IO;
@@ -37,8 +38,18 @@ namespace ObvoNor.Modules.Platforms.Commands
             if (Directory.Exists(folder.FullPath))
             {
                 // Recursive delete; a locked file can throw partway, leaving the folder partly
-                // removed and the tree node still in place.
-                Directory.Delete(folder.FullPath, true);
+                // removed, so the tree node stays and the file status is refreshed.
+                try
+                {
+                    Directory.Delete(folder.FullPath, true);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    IoC.Get<IPlatformsService>().RefreshFileStatus();
+                    TMessageBox.Show(PlatformsResources.MsgDeleteConfirm, ex.Message,
+                        MessageBoxButton.OK, 400, 260);
+                    return Task.CompletedTask;
+                }
                 viewModel.RemoveRequirementFolderNode(folder.FullPath);
                 var platformsService = IoC.Get<IPlatformsService>();
                 platformsService.RefreshFileStatus();
