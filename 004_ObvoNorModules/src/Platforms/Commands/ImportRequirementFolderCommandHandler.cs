@@ -50,7 +50,7 @@ namespace ObvoNor.Modules.Platforms.Commands
             List<string> copiedFilePaths = new List<string>();
             // Only files matching the embedded-resource filter are copied, searched recursively.
             // Example: source "C:\src\A" with file "sub\x.doc" goes to "<target>\A\sub\x.doc".
-            foreach (var sourceFilePath in Directory.EnumerateFiles(selectedFolderPath, AppFileExtension.EMBEDDED_RESOURCES_FILE_FILTER, SearchOption.AllDirectories))
+            foreach (var sourceFilePath in Directory.GetFiles(selectedFolderPath, AppFileExtension.EMBEDDED_RESOURCES_FILE_FILTER, SearchOption.AllDirectories))
             {
                 string relativePath = Path.GetRelativePath(selectedFolderPath, sourceFilePath);
                 string targetFilePath = Path.Combine(requirementFolder.FullPath, selectedFolderName, relativePath);
