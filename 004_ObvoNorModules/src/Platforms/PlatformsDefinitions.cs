@@ -48,14 +48,6 @@ public static class AppFilePath
     public const string EXPLORER_PATH = "explorer.exe";
 }
 
-public static class AppChar
-{
-    /// <summary>
-    /// Appended after the path given to explorer's /select; anything but nothing would become part of the path.
-    /// </summary>
-    public const string DOUBLE_QUESTION_MARK = "";
-}
-
 /// <summary>
 /// Node types of the documents tree; each name is the text of its context menu definition.
 /// </summary>

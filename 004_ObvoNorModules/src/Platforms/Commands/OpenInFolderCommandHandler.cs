@@ -48,7 +48,7 @@ namespace ObvoNor.Modules.Platforms.Commands
             }
 
             // "/select," makes the browser open the parent folder with this item highlighted.
-            Process.Start(AppFilePath.EXPLORER_PATH, "/select," + normalizedPath + AppChar.DOUBLE_QUESTION_MARK);
+            Process.Start(AppFilePath.EXPLORER_PATH, "/select,\"" + normalizedPath + "\"");
             return Task.CompletedTask;
         }
 
