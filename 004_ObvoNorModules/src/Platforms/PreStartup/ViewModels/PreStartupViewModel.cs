@@ -406,12 +406,16 @@ namespace ObvoNor.Modules.Platforms.PreStartup.ViewModels
                 Steps[2].IsLoading = false;
                 Steps[2].Finished = true;
 
-                // Set only when every step succeeded; an exception thrown in any step is swallowed
+                // Set only when every step succeeded; an exception thrown in any step is reported
                 // and leaves it false.
                 DialogResult = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Steps[1].IsLoading = false;
+                Steps[2].IsLoading = false;
+                TMessageBox.Show(PlatformsResources.MsgStartupFailed, ex.Message, MessageBoxButton.OK, 500, 320);
+                _view.DialogResult = false;
             }
         }
 
