@@ -927,7 +927,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 info = new StreamDisplayInfo(PlatformsResources.AIStatusUpdateComplete, PlatformsResources.AIExecutionStatusUpdated);
                 return true;
             }
-            var match = AiToolCallRegex.Match(content);
+            var match = AiToolResultRegex.Match(content);
             if (!match.Success)
                 return false;
 
