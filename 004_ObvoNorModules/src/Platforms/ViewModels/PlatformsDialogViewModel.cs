@@ -512,14 +512,21 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                     _service.LoadFromTsProject();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                TMessageBox.Show(
+                    PlatformsResources.MsgPullProjectFileFailed,
+                    ex.Message,
+                    MessageBoxButton.OK,
+                    400,
+                    260);
+                return;
             }
             finally
             {
                 // After any outcome the step goes back to ConfirmPage, so the guard above accepts
                 // the next attempt. The early returns leave the method here, so Confirm below runs
-                // only when the try block finishes or throws.
+                // only when the try block finishes.
                 OperationStep = PlatformDialogStep.ConfirmPage;
             }
             Confirm();
@@ -865,6 +872,7 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                     {
                         // The repository name is built from the project name and bench ID, with
                         // spaces replaced. For example "Door ECU" and "B7" give "Door_ECU_B7".
+                        SelectedTsProjectItem = null;
                         RepositoryName = $"{SelectedAlmItem.Name}_{SelectedBenchItem.BenchId}".Replace(' ', '_');
                         OperationStep = PlatformDialogStep.LocalTsProjectSelect;
                     }
