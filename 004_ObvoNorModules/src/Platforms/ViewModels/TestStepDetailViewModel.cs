@@ -57,7 +57,8 @@ namespace ObvoNor.Modules.Platforms.ViewModels
                 // list.
                 if (_activeCaseEditor != null)
                 {
-                    _activeCaseEditor.CaseEditorTree.TreeGridView.SelectionChanged -= CaseEditorTree_SelectionChanged;
+                    if (_activeCaseEditor.CaseEditorTree.TreeGridView != null)
+                        _activeCaseEditor.CaseEditorTree.TreeGridView.SelectionChanged -= CaseEditorTree_SelectionChanged;
                     _activeCaseEditor = null;
                 }
 
