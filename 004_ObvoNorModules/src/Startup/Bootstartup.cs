@@ -162,7 +162,15 @@ namespace ObvoNor.Modules.Startup
                     IoC.Get<PlatformsViewModel>().TestBench = platformService.DataContext.TestBench;
                     platformService.LoadFromTsProject();
                 }
-                catch { }
+                catch (Exception exception)
+                {
+                    MessageBox.Show(
+                        Resources.MsgAutoPullProject,
+                        exception.Message,
+                        MessageBoxButton.OK,
+                        400, 260
+                    );
+                }
                 finally
                 {
                     // Closes the progress dialog only if still open, and unregisters the owner id
