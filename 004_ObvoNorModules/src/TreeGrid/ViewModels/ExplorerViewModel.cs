@@ -219,7 +219,7 @@ namespace ObvoNor.Modules.TreeGrid.ViewModels
         {
             string contextMenuKey = key + "ContextMenu";
             // Opens the menu at once, on the grid, with the tree as its data context.
-            this.TreeGridView.ContextMenu = ContextMenuHelper.GetGlobalContextMenu(key);
+            this.TreeGridView.ContextMenu = ContextMenuHelper.GetGlobalContextMenu(contextMenuKey);
             this.TreeGridView.ContextMenu.DataContext = this.Tree;
             this.TreeGridView.ContextMenu.PlacementTarget = this.TreeGridView;
             this.TreeGridView.ContextMenu.IsOpen = true;
