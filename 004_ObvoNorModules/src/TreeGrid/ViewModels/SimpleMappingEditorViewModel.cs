@@ -273,7 +273,11 @@ namespace ObvoNor.Modules.TreeGrid.ViewModels
 		public void Edit()
 		{
 			var item = Explorer.SelectedItem;
-			// Throws if the selection is not a LabelItem; a null selection passes through as null.
+			if (item == null)
+			{
+				return;
+			}
+			// Throws if the selection is not a LabelItem.
 			this.Edit((LabelItem)item);
 		}
 
@@ -370,8 +374,7 @@ namespace ObvoNor.Modules.TreeGrid.ViewModels
 		/// <param name="e"></param>
 		private void ExplorerTreeGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
 		{
-			// Double-click anywhere in the grid edits the current selection, including when
-			// nothing is selected.
+			// Double-click anywhere in the grid edits the current selection, if there is one.
 			this.Edit();
 		}
 	}
