@@ -60,7 +60,19 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
 
                 if (item is FolderItem fi)
                     if (Directory.Exists(fi.FullPath))
-                        Directory.Delete(fi.FullPath, true);
+                    {
+                        // A locked file stops the delete partway; the node stays and the next item
+                        // is taken.
+                        try
+                        {
+                            Directory.Delete(fi.FullPath, true);
+                        }
+                        catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                        {
+                            TMessageBox.Show(Resources.MsgDeleteCaseFile, ex.Message, MessageBoxButton.OK, 400, 260);
+                            continue;
+                        }
+                    }
 
                 // The tree node is removed even if the file or folder was already missing on disk.
                 parent.Children.Remove(item);
