@@ -1,4 +1,4 @@
-// Stands in for the services the platform SDK (002_PlatformSdks) talks to: the ALM platform's
+// Stands in for the services the platform SDK (PlatformSdks) talks to: the ALM platform's
 // SOAP web services (Soap.cs), the test-bench (IPass) service, the repository service, which
 // creates bare git repositories on this machine, and the AI service (Ai.cs). Start it with
 //   dotnet PlatformServer.dll --urls http://127.0.0.1:<port> [--RepositoryRoot <folder>] [--Seed <file>]
