@@ -69,12 +69,12 @@ public static class DocumentsViewModelConsts
     /// <summary>
     /// The documents toolbox toolbar.
     /// </summary>
-    public const string mg = nameof(ToolBarDefinitions.DocumentsToolBoxToolBar);
+    public const string ToolBarName = nameof(ToolBarDefinitions.DocumentsToolBoxToolBar);
 
     /// <summary>
     /// The documents context menu bar.
     /// </summary>
-    public const string sq = nameof(ContextMenuDefinition.DocumentsContextMenuBar);
+    public const string ContextMenuName = nameof(ContextMenuDefinition.DocumentsContextMenuBar);
 }
 
 /// <summary>
@@ -85,12 +85,12 @@ public static class FolderNames
     /// <summary>
     /// Requirement documents.
     /// </summary>
-    public const string fb = Interface.Configurations.RequirementFolder;
+    public const string Requirement = Interface.Configurations.RequirementFolder;
 
     /// <summary>
     /// TSFMU files.
     /// </summary>
-    public const string fc = "Tsfmu";
+    public const string Tsfmu = "Tsfmu";
 }
 
 public static class FileCategory
@@ -98,5 +98,5 @@ public static class FileCategory
     /// <summary>
     /// Replaces the working-copy folder at the start of a listed file path.
     /// </summary>
-    public const string aff = "";
+    public const string RelativePathRoot = "";
 }

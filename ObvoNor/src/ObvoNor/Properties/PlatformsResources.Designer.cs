@@ -14,9 +14,9 @@ namespace ObvoNor.Properties {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public partial class PlatformsResources {
         
-        private static global::System.Resources.ResourceManager lf;
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        private static global::System.Globalization.CultureInfo lg;
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
         internal PlatformsResources() {
         }
@@ -27,11 +27,11 @@ namespace ObvoNor.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                if (object.ReferenceEquals(lf, null)) {
+                if (object.ReferenceEquals(resourceMan, null)) {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ObvoNor.Properties.PlatformsResources", typeof(PlatformsResources).Assembly);
-                    lf = temp;
+                    resourceMan = temp;
                 }
-                return lf;
+                return resourceMan;
             }
         }
         
@@ -42,1204 +42,1204 @@ namespace ObvoNor.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
-                return lg;
+                return resourceCulture;
             }
             set {
-                lg = value;
+                resourceCulture = value;
             }
         }
         
         public static string AIAddGroupsToCase {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIAddGroupsToCase(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIAddGroupsToCase(), resourceCulture);
             }
         }
         
         public static string AIAddress {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIAddress(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIAddress(), resourceCulture);
             }
         }
         
         public static string AIAnalysisCompleteWaitConfirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIAnalysisCompleteWaitConfirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIAnalysisCompleteWaitConfirm(), resourceCulture);
             }
         }
         
         public static string AICompleted {
             get {
-                return ResourceManager.GetString(ResourceKeys.AICompleted(), lg);
+                return ResourceManager.GetString(ResourceKeys.AICompleted(), resourceCulture);
             }
         }
         
         public static string AIContentRetrievalComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIContentRetrievalComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIContentRetrievalComplete(), resourceCulture);
             }
         }
         
         public static string AIContentRetrievalDone {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIContentRetrievalDone(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIContentRetrievalDone(), resourceCulture);
             }
         }
         
         public static string AIDecomposeRequirement {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIDecomposeRequirement(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIDecomposeRequirement(), resourceCulture);
             }
         }
         
         public static string AIDelegateAnalysis {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIDelegateAnalysis(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIDelegateAnalysis(), resourceCulture);
             }
         }
         
         public static string AIExecutionError {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIExecutionError(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIExecutionError(), resourceCulture);
             }
         }
         
         public static string AIExecutionFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIExecutionFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIExecutionFailed(), resourceCulture);
             }
         }
         
         public static string AIExecutionProcess {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIExecutionProcess(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIExecutionProcess(), resourceCulture);
             }
         }
         
         public static string AIExecutionStatusUpdated {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIExecutionStatusUpdated(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIExecutionStatusUpdated(), resourceCulture);
             }
         }
         
         public static string AIFileContentRead {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFileContentRead(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFileContentRead(), resourceCulture);
             }
         }
         
         public static string AIFileReadComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFileReadComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFileReadComplete(), resourceCulture);
             }
         }
         
         public static string AIFileSearchComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFileSearchComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFileSearchComplete(), resourceCulture);
             }
         }
         
         public static string AIFileSearchDone {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFileSearchDone(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFileSearchDone(), resourceCulture);
             }
         }
         
         public static string AIFinalResultGenerated {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFinalResultGenerated(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFinalResultGenerated(), resourceCulture);
             }
         }
         
         public static string AIFoundFilesCount {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIFoundFilesCount(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIFoundFilesCount(), resourceCulture);
             }
         }
         
         public static string AIGeneratedSteps {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIGeneratedSteps(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIGeneratedSteps(), resourceCulture);
             }
         }
         
         public static string AIGeneratedStepsCount {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIGeneratedStepsCount(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIGeneratedStepsCount(), resourceCulture);
             }
         }
         
         public static string AIGeneratingReply {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIGeneratingReply(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIGeneratingReply(), resourceCulture);
             }
         }
         
         public static string AIKnowledgeBaseHitCount {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIKnowledgeBaseHitCount(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIKnowledgeBaseHitCount(), resourceCulture);
             }
         }
         
         public static string AIKnowledgeBaseReturned {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIKnowledgeBaseReturned(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIKnowledgeBaseReturned(), resourceCulture);
             }
         }
         
         public static string AIKnowledgeRetrieval {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIKnowledgeRetrieval(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIKnowledgeRetrieval(), resourceCulture);
             }
         }
         
         public static string AIKnowledgeRetrievalComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIKnowledgeRetrievalComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIKnowledgeRetrievalComplete(), resourceCulture);
             }
         }
         
         public static string AINoMatchingContent {
             get {
-                return ResourceManager.GetString(ResourceKeys.AINoMatchingContent(), lg);
+                return ResourceManager.GetString(ResourceKeys.AINoMatchingContent(), resourceCulture);
             }
         }
         
         public static string AINoMatchingFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.AINoMatchingFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.AINoMatchingFile(), resourceCulture);
             }
         }
         
         public static string AINoRelevantData {
             get {
-                return ResourceManager.GetString(ResourceKeys.AINoRelevantData(), lg);
+                return ResourceManager.GetString(ResourceKeys.AINoRelevantData(), resourceCulture);
             }
         }
         
         public static string AINoResponse {
             get {
-                return ResourceManager.GetString(ResourceKeys.AINoResponse(), lg);
+                return ResourceManager.GetString(ResourceKeys.AINoResponse(), resourceCulture);
             }
         }
         
         public static string AIProcessEventCount {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIProcessEventCount(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIProcessEventCount(), resourceCulture);
             }
         }
         
         public static string AIProcessing {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIProcessing(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIProcessing(), resourceCulture);
             }
         }
         
         public static string AIReadFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIReadFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIReadFile(), resourceCulture);
             }
         }
         
         public static string AIReadModeSwitchToEdit {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIReadModeSwitchToEdit(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIReadModeSwitchToEdit(), resourceCulture);
             }
         }
         
         public static string AIRelatedRequirementTip {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIRelatedRequirementTip(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIRelatedRequirementTip(), resourceCulture);
             }
         }
         
         public static string AIRetrieveContent {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIRetrieveContent(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIRetrieveContent(), resourceCulture);
             }
         }
         
         public static string AISearchFiles {
             get {
-                return ResourceManager.GetString(ResourceKeys.AISearchFiles(), lg);
+                return ResourceManager.GetString(ResourceKeys.AISearchFiles(), resourceCulture);
             }
         }
         
         public static string AIStatusQueryIntervalSec {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIStatusQueryIntervalSec(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIStatusQueryIntervalSec(), resourceCulture);
             }
         }
         
         public static string AIStatusQueryIntervalToolTip {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIStatusQueryIntervalToolTip(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIStatusQueryIntervalToolTip(), resourceCulture);
             }
         }
         
         public static string AIStatusUpdateComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIStatusUpdateComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIStatusUpdateComplete(), resourceCulture);
             }
         }
         
         public static string AITaskListUpdated {
             get {
-                return ResourceManager.GetString(ResourceKeys.AITaskListUpdated(), lg);
+                return ResourceManager.GetString(ResourceKeys.AITaskListUpdated(), resourceCulture);
             }
         }
         
         public static string AITestCaseDescriptionPrefix {
             get {
-                return ResourceManager.GetString(ResourceKeys.AITestCaseDescriptionPrefix(), lg);
+                return ResourceManager.GetString(ResourceKeys.AITestCaseDescriptionPrefix(), resourceCulture);
             }
         }
         
         public static string AITestStepsPrefix {
             get {
-                return ResourceManager.GetString(ResourceKeys.AITestStepsPrefix(), lg);
+                return ResourceManager.GetString(ResourceKeys.AITestStepsPrefix(), resourceCulture);
             }
         }
         
         public static string AIThinking {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIThinking(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIThinking(), resourceCulture);
             }
         }
         
         public static string AIThinkingComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIThinkingComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIThinkingComplete(), resourceCulture);
             }
         }
         
         public static string AIThinkingLabel {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIThinkingLabel(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIThinkingLabel(), resourceCulture);
             }
         }
         
         public static string AIToolExecution {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIToolExecution(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIToolExecution(), resourceCulture);
             }
         }
         
         public static string AIToolExecutionComplete {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIToolExecutionComplete(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIToolExecutionComplete(), resourceCulture);
             }
         }
         
         public static string AIUpdateTaskList {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIUpdateTaskList(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIUpdateTaskList(), resourceCulture);
             }
         }
         
         public static string AIWaitingUserConfirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.AIWaitingUserConfirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.AIWaitingUserConfirm(), resourceCulture);
             }
         }
         
         public static string ALMSystem {
             get {
-                return ResourceManager.GetString(ResourceKeys.ALMSystem(), lg);
+                return ResourceManager.GetString(ResourceKeys.ALMSystem(), resourceCulture);
             }
         }
         
         public static string Back {
             get {
-                return ResourceManager.GetString(ResourceKeys.Back(), lg);
+                return ResourceManager.GetString(ResourceKeys.Back(), resourceCulture);
             }
         }
         
         public static string Cancel {
             get {
-                return ResourceManager.GetString(ResourceKeys.Cancel(), lg);
+                return ResourceManager.GetString(ResourceKeys.Cancel(), resourceCulture);
             }
         }
         
         public static string Collapse {
             get {
-                return ResourceManager.GetString(ResourceKeys.Collapse(), lg);
+                return ResourceManager.GetString(ResourceKeys.Collapse(), resourceCulture);
             }
         }
         
         public static string Configuration {
             get {
-                return ResourceManager.GetString(ResourceKeys.Configuration(), lg);
+                return ResourceManager.GetString(ResourceKeys.Configuration(), resourceCulture);
             }
         }
         
         public static string Confirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.Confirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.Confirm(), resourceCulture);
             }
         }
         
         public static string DocumentsManagement {
             get {
-                return ResourceManager.GetString(ResourceKeys.DocumentsManagement(), lg);
+                return ResourceManager.GetString(ResourceKeys.DocumentsManagement(), resourceCulture);
             }
         }
         
         public static string Exception {
             get {
-                return ResourceManager.GetString(ResourceKeys.Exception(), lg);
+                return ResourceManager.GetString(ResourceKeys.Exception(), resourceCulture);
             }
         }
         
         public static string ExpandText {
             get {
-                return ResourceManager.GetString(ResourceKeys.ExpandText(), lg);
+                return ResourceManager.GetString(ResourceKeys.ExpandText(), resourceCulture);
             }
         }
         
         public static string ExpectedResult {
             get {
-                return ResourceManager.GetString(ResourceKeys.ExpectedResult(), lg);
+                return ResourceManager.GetString(ResourceKeys.ExpectedResult(), resourceCulture);
             }
         }
         
         public static string ExtractStepsToTestCase {
             get {
-                return ResourceManager.GetString(ResourceKeys.ExtractStepsToTestCase(), lg);
+                return ResourceManager.GetString(ResourceKeys.ExtractStepsToTestCase(), resourceCulture);
             }
         }
         
         public static string FilterTSMasterProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.FilterTSMasterProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.FilterTSMasterProject(), resourceCulture);
             }
         }
         
         public static string FilterTSMasterT7z {
             get {
-                return ResourceManager.GetString(ResourceKeys.FilterTSMasterT7z(), lg);
+                return ResourceManager.GetString(ResourceKeys.FilterTSMasterT7z(), resourceCulture);
             }
         }
         
         public static string FinalResult {
             get {
-                return ResourceManager.GetString(ResourceKeys.FinalResult(), lg);
+                return ResourceManager.GetString(ResourceKeys.FinalResult(), resourceCulture);
             }
         }
         
         public static string GitAccessToken {
             get {
-                return ResourceManager.GetString(ResourceKeys.GitAccessToken(), lg);
+                return ResourceManager.GetString(ResourceKeys.GitAccessToken(), resourceCulture);
             }
         }
         
         public static string GitRepoDirName {
             get {
-                return ResourceManager.GetString(ResourceKeys.GitRepoDirName(), lg);
+                return ResourceManager.GetString(ResourceKeys.GitRepoDirName(), resourceCulture);
             }
         }
         
         public static string GitRepoDirNameToolTip {
             get {
-                return ResourceManager.GetString(ResourceKeys.GitRepoDirNameToolTip(), lg);
+                return ResourceManager.GetString(ResourceKeys.GitRepoDirNameToolTip(), resourceCulture);
             }
         }
         
         public static string GroupDetail {
             get {
-                return ResourceManager.GetString(ResourceKeys.GroupDetail(), lg);
+                return ResourceManager.GetString(ResourceKeys.GroupDetail(), resourceCulture);
             }
         }
         
         public static string IPassApiToken {
             get {
-                return ResourceManager.GetString(ResourceKeys.IPassApiToken(), lg);
+                return ResourceManager.GetString(ResourceKeys.IPassApiToken(), resourceCulture);
             }
         }
         
         public static string IPassRepoServiceUrl {
             get {
-                return ResourceManager.GetString(ResourceKeys.IPassRepoServiceUrl(), lg);
+                return ResourceManager.GetString(ResourceKeys.IPassRepoServiceUrl(), resourceCulture);
             }
         }
         
         public static string IPassWorkItemServiceUrl {
             get {
-                return ResourceManager.GetString(ResourceKeys.IPassWorkItemServiceUrl(), lg);
+                return ResourceManager.GetString(ResourceKeys.IPassWorkItemServiceUrl(), resourceCulture);
             }
         }
         
         public static string LocalGitPath {
             get {
-                return ResourceManager.GetString(ResourceKeys.LocalGitPath(), lg);
+                return ResourceManager.GetString(ResourceKeys.LocalGitPath(), resourceCulture);
             }
         }
         
         public static string LocalTSMasterProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.LocalTSMasterProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.LocalTSMasterProject(), resourceCulture);
             }
         }
         
         public static string LocalTSMasterProjectToolTip {
             get {
-                return ResourceManager.GetString(ResourceKeys.LocalTSMasterProjectToolTip(), lg);
+                return ResourceManager.GetString(ResourceKeys.LocalTSMasterProjectToolTip(), resourceCulture);
             }
         }
         
         public static string Login {
             get {
-                return ResourceManager.GetString(ResourceKeys.Login(), lg);
+                return ResourceManager.GetString(ResourceKeys.Login(), resourceCulture);
             }
         }
         
         public static string Logout {
             get {
-                return ResourceManager.GetString(ResourceKeys.Logout(), lg);
+                return ResourceManager.GetString(ResourceKeys.Logout(), resourceCulture);
             }
         }
         
         public static string MainWindowTitle {
             get {
-                return ResourceManager.GetString(ResourceKeys.MainWindowTitle(), lg);
+                return ResourceManager.GetString(ResourceKeys.MainWindowTitle(), resourceCulture);
             }
         }
         
         public static string ManageTestBenchWorkItemProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.ManageTestBenchWorkItemProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.ManageTestBenchWorkItemProject(), resourceCulture);
             }
         }
         
         public static string Me {
             get {
-                return ResourceManager.GetString(ResourceKeys.Me(), lg);
+                return ResourceManager.GetString(ResourceKeys.Me(), resourceCulture);
             }
         }
         
         public static string MsgAiBuildingKnowledgeBase {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingKnowledgeBase(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingKnowledgeBase(), resourceCulture);
             }
         }
         
         public static string MsgAiBuildingWithBusDescription {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingWithBusDescription(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingWithBusDescription(), resourceCulture);
             }
         }
         
         public static string MsgAiBuildingWithRequirement {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingWithRequirement(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiBuildingWithRequirement(), resourceCulture);
             }
         }
         
         public static string MsgAiCanceled {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiCanceled(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiCanceled(), resourceCulture);
             }
         }
         
         public static string MsgAiCreateDataSetFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiCreateDataSetFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiCreateDataSetFailed(), resourceCulture);
             }
         }
         
         public static string MsgAiImportRequirementFileFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiImportRequirementFileFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiImportRequirementFileFailed(), resourceCulture);
             }
         }
         
         public static string MsgAiImportSignalFileFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiImportSignalFileFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiImportSignalFileFailed(), resourceCulture);
             }
         }
         
         public static string MsgAiNotReady {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiNotReady(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiNotReady(), resourceCulture);
             }
         }
         
         public static string MsgAiReady {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiReady(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiReady(), resourceCulture);
             }
         }
         
         public static string MsgAiStartBuildingKnowledgeBase {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiStartBuildingKnowledgeBase(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiStartBuildingKnowledgeBase(), resourceCulture);
             }
         }
         
         public static string MsgAiUrlNotConfigured {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAiUrlNotConfigured(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAiUrlNotConfigured(), resourceCulture);
             }
         }
         
         public static string MsgAutoPullProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProject(), resourceCulture);
             }
         }
         
         public static string MsgAutoPullProjectException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProjectException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProjectException(), resourceCulture);
             }
         }
         
         public static string MsgAutoPullProjectFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProjectFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgAutoPullProjectFailed(), resourceCulture);
             }
         }
         
         public static string MsgBenchNotAssociatedTsProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgBenchNotAssociatedTsProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgBenchNotAssociatedTsProject(), resourceCulture);
             }
         }
         
         public static string MsgBenchNotFoundInProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgBenchNotFoundInProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgBenchNotFoundInProject(), resourceCulture);
             }
         }
         
         public static string MsgCaseLockedByOtherUser {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCaseLockedByOtherUser(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCaseLockedByOtherUser(), resourceCulture);
             }
         }
         
         public static string MsgCaseLockedByUser {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCaseLockedByUser(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCaseLockedByUser(), resourceCulture);
             }
         }
         
         public static string MsgCaseNotLocked {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCaseNotLocked(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCaseNotLocked(), resourceCulture);
             }
         }
         
         public static string MsgCheckingOutProjectFiles {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCheckingOutProjectFiles(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCheckingOutProjectFiles(), resourceCulture);
             }
         }
         
         public static string MsgCommitFileUnknownError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCommitFileUnknownError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCommitFileUnknownError(), resourceCulture);
             }
         }
         
         public static string MsgCommitLocalProjectException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCommitLocalProjectException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCommitLocalProjectException(), resourceCulture);
             }
         }
         
         public static string MsgConfigFileNotFound {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgConfigFileNotFound(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgConfigFileNotFound(), resourceCulture);
             }
         }
         
         public static string MsgCreateRepoSuccessButAssociateFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCreateRepoSuccessButAssociateFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCreateRepoSuccessButAssociateFailed(), resourceCulture);
             }
         }
         
         public static string MsgCreateRepoUnknownError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCreateRepoUnknownError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCreateRepoUnknownError(), resourceCulture);
             }
         }
         
         public static string MsgCreatingGitFolderUploading {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgCreatingGitFolderUploading(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgCreatingGitFolderUploading(), resourceCulture);
             }
         }
         
         public static string MsgDeleteConfirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgDeleteConfirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgDeleteConfirm(), resourceCulture);
             }
         }
         
         public static string MsgDeleteFileConfirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgDeleteFileConfirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgDeleteFileConfirm(), resourceCulture);
             }
         }
         
         public static string MsgDeleteFolderConfirm {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgDeleteFolderConfirm(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgDeleteFolderConfirm(), resourceCulture);
             }
         }
         
         public static string MsgFileChangedSubmit {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgFileChangedSubmit(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgFileChangedSubmit(), resourceCulture);
             }
         }
         
         public static string MsgFileExistsOverwrite {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgFileExistsOverwrite(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgFileExistsOverwrite(), resourceCulture);
             }
         }
         
         public static string MsgFileNameError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgFileNameError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgFileNameError(), resourceCulture);
             }
         }
         
         public static string MsgGetCustomFieldsException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsException(), resourceCulture);
             }
         }
         
         public static string MsgGetCustomFieldsTimeout {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsTimeout(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsTimeout(), resourceCulture);
             }
         }
         
         public static string MsgGetCustomFieldsUnknownError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsUnknownError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGetCustomFieldsUnknownError(), resourceCulture);
             }
         }
         
         public static string MsgGetTestCaseInfoException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGetTestCaseInfoException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGetTestCaseInfoException(), resourceCulture);
             }
         }
         
         public static string MsgGetTestCaseInfoFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGetTestCaseInfoFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGetTestCaseInfoFailed(), resourceCulture);
             }
         }
         
         public static string MsgGitFileNotExists {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgGitFileNotExists(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgGitFileNotExists(), resourceCulture);
             }
         }
         
         public static string MsgImportFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgImportFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgImportFile(), resourceCulture);
             }
         }
         
         public static string MsgImportFolder {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgImportFolder(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgImportFolder(), resourceCulture);
             }
         }
         
         public static string MsgImportJsonFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgImportJsonFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgImportJsonFile(), resourceCulture);
             }
         }
         
         public static string MsgLoadingProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLoadingProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLoadingProject(), resourceCulture);
             }
         }
         
         public static string MsgLockCaseEditException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLockCaseEditException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLockCaseEditException(), resourceCulture);
             }
         }
         
         public static string MsgLockedByUser {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLockedByUser(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLockedByUser(), resourceCulture);
             }
         }
         
         public static string MsgLoginConfig {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLoginConfig(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLoginConfig(), resourceCulture);
             }
         }
         
         public static string MsgLoginException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLoginException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLoginException(), resourceCulture);
             }
         }
         
         public static string MsgLoginFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLoginFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLoginFailed(), resourceCulture);
             }
         }
         
         public static string MsgLogoutBeforeSubmitFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLogoutBeforeSubmitFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLogoutBeforeSubmitFailed(), resourceCulture);
             }
         }
         
         public static string MsgLogoutSubmitException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLogoutSubmitException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLogoutSubmitException(), resourceCulture);
             }
         }
         
         public static string MsgLogoutSubmitFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgLogoutSubmitFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgLogoutSubmitFailed(), resourceCulture);
             }
         }
         
         public static string MsgMissingBenchID {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgMissingBenchID(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgMissingBenchID(), resourceCulture);
             }
         }
         
         public static string MsgMissingConfigItems {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgMissingConfigItems(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgMissingConfigItems(), resourceCulture);
             }
         }
         
         public static string MsgMissingPojID {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgMissingPojID(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgMissingPojID(), resourceCulture);
             }
         }
         
         public static string MsgMissingTestCaseID {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgMissingTestCaseID(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgMissingTestCaseID(), resourceCulture);
             }
         }
         
         public static string MsgMissingUserName {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgMissingUserName(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgMissingUserName(), resourceCulture);
             }
         }
         
         public static string MsgNoProjectSelected {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgNoProjectSelected(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgNoProjectSelected(), resourceCulture);
             }
         }
         
         public static string MsgNotConnectedToPlatform {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgNotConnectedToPlatform(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgNotConnectedToPlatform(), resourceCulture);
             }
         }
         
         public static string MsgNoTsProjectForBench {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgNoTsProjectForBench(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgNoTsProjectForBench(), resourceCulture);
             }
         }
         
         public static string MsgOpenAlmLoginException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgOpenAlmLoginException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgOpenAlmLoginException(), resourceCulture);
             }
         }
         
         public static string MsgOpenAlmLoginFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgOpenAlmLoginFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgOpenAlmLoginFailed(), resourceCulture);
             }
         }
         
         public static string MsgOpenCaseFileFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgOpenCaseFileFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgOpenCaseFileFailed(), resourceCulture);
             }
         }
         
         public static string MsgParseStartupUrlException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgParseStartupUrlException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgParseStartupUrlException(), resourceCulture);
             }
         }
         
         public static string MsgProcessStartupParamException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgProcessStartupParamException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgProcessStartupParamException(), resourceCulture);
             }
         }
         
         public static string MsgProjectNotFound {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgProjectNotFound(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgProjectNotFound(), resourceCulture);
             }
         }
         
         public static string MsgPullProjectFileException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileException(), resourceCulture);
             }
         }
         
         public static string MsgPullProjectFileFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileFailed(), resourceCulture);
             }
         }
         
         public static string MsgPullProjectFileFailedUnknown {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileFailedUnknown(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPullProjectFileFailedUnknown(), resourceCulture);
             }
         }
         
         public static string MsgPushFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPushFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPushFile(), resourceCulture);
             }
         }
         
         public static string MsgPushProjectError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPushProjectError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPushProjectError(), resourceCulture);
             }
         }
         
         public static string MsgPushProjectFileError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPushProjectFileError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPushProjectFileError(), resourceCulture);
             }
         }
         
         public static string MsgPushProjectNotAssociated {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgPushProjectNotAssociated(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgPushProjectNotAssociated(), resourceCulture);
             }
         }
         
         public static string MsgQueryBenchInfo {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgQueryBenchInfo(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgQueryBenchInfo(), resourceCulture);
             }
         }
         
         public static string MsgRebuildKnowledgeBase {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgRebuildKnowledgeBase(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgRebuildKnowledgeBase(), resourceCulture);
             }
         }
         
         public static string MsgSaveFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSaveFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSaveFile(), resourceCulture);
             }
         }
         
         public static string MsgSaveModifiedFiles {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSaveModifiedFiles(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSaveModifiedFiles(), resourceCulture);
             }
         }
         
         public static string MsgSelectCorrectGitExe {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSelectCorrectGitExe(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSelectCorrectGitExe(), resourceCulture);
             }
         }
         
         public static string MsgSelectGitExeFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSelectGitExeFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSelectGitExeFile(), resourceCulture);
             }
         }
         
         public static string MsgStartupFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgStartupFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgStartupFailed(), resourceCulture);
             }
         }
         
         public static string MsgStartupParamError {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgStartupParamError(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgStartupParamError(), resourceCulture);
             }
         }
         
         public static string MsgStartupParamErrorShort {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgStartupParamErrorShort(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgStartupParamErrorShort(), resourceCulture);
             }
         }
         
         public static string MsgStartupParamErrorWithDetail {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgStartupParamErrorWithDetail(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgStartupParamErrorWithDetail(), resourceCulture);
             }
         }
         
         public static string MsgSubmitFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSubmitFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSubmitFile(), resourceCulture);
             }
         }
         
         public static string MsgSubmitProjectException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSubmitProjectException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSubmitProjectException(), resourceCulture);
             }
         }
         
         public static string MsgSubmitProjectFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSubmitProjectFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSubmitProjectFailed(), resourceCulture);
             }
         }
         
         public static string MsgSwitchBench {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSwitchBench(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSwitchBench(), resourceCulture);
             }
         }
         
         public static string MsgSwitchBenchException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSwitchBenchException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSwitchBenchException(), resourceCulture);
             }
         }
         
         public static string MsgSwitchBenchPullException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgSwitchBenchPullException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgSwitchBenchPullException(), resourceCulture);
             }
         }
         
         public static string MsgTestCaseIdNotFound {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgTestCaseIdNotFound(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgTestCaseIdNotFound(), resourceCulture);
             }
         }
         
         public static string MsgUnlockCaseEditException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgUnlockCaseEditException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgUnlockCaseEditException(), resourceCulture);
             }
         }
         
         public static string MsgUpdateEditingUserFailed {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgUpdateEditingUserFailed(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgUpdateEditingUserFailed(), resourceCulture);
             }
         }
         
         public static string MsgUpdateEditingUserFailedUnknown {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgUpdateEditingUserFailedUnknown(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgUpdateEditingUserFailedUnknown(), resourceCulture);
             }
         }
         
         public static string MsgUpdateException {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgUpdateException(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgUpdateException(), resourceCulture);
             }
         }
         
         public static string MsgUpdateFailedUnknown {
             get {
-                return ResourceManager.GetString(ResourceKeys.MsgUpdateFailedUnknown(), lg);
+                return ResourceManager.GetString(ResourceKeys.MsgUpdateFailedUnknown(), resourceCulture);
             }
         }
         
         public static string NextStep {
             get {
-                return ResourceManager.GetString(ResourceKeys.NextStep(), lg);
+                return ResourceManager.GetString(ResourceKeys.NextStep(), resourceCulture);
             }
         }
         
         public static string No {
             get {
-                return ResourceManager.GetString(ResourceKeys.No(), lg);
+                return ResourceManager.GetString(ResourceKeys.No(), resourceCulture);
             }
         }
         
         public static string Password {
             get {
-                return ResourceManager.GetString(ResourceKeys.Password(), lg);
+                return ResourceManager.GetString(ResourceKeys.Password(), resourceCulture);
             }
         }
         
         public static string Platform {
             get {
-                return ResourceManager.GetString(ResourceKeys.Platform(), lg);
+                return ResourceManager.GetString(ResourceKeys.Platform(), resourceCulture);
             }
         }
         
         public static string PlatformAddress {
             get {
-                return ResourceManager.GetString(ResourceKeys.PlatformAddress(), lg);
+                return ResourceManager.GetString(ResourceKeys.PlatformAddress(), resourceCulture);
             }
         }
         
         public static string PlatformConnection {
             get {
-                return ResourceManager.GetString(ResourceKeys.PlatformConnection(), lg);
+                return ResourceManager.GetString(ResourceKeys.PlatformConnection(), resourceCulture);
             }
         }
         
         public static string PleaseConfirmInfo {
             get {
-                return ResourceManager.GetString(ResourceKeys.PleaseConfirmInfo(), lg);
+                return ResourceManager.GetString(ResourceKeys.PleaseConfirmInfo(), resourceCulture);
             }
         }
         
         public static string Processing {
             get {
-                return ResourceManager.GetString(ResourceKeys.Processing(), lg);
+                return ResourceManager.GetString(ResourceKeys.Processing(), resourceCulture);
             }
         }
         
         public static string Project {
             get {
-                return ResourceManager.GetString(ResourceKeys.Project(), lg);
+                return ResourceManager.GetString(ResourceKeys.Project(), resourceCulture);
             }
         }
         
         public static string RebuildKnowledgeBase {
             get {
-                return ResourceManager.GetString(ResourceKeys.RebuildKnowledgeBase(), lg);
+                return ResourceManager.GetString(ResourceKeys.RebuildKnowledgeBase(), resourceCulture);
             }
         }
         
         public static string RememberPassword {
             get {
-                return ResourceManager.GetString(ResourceKeys.RememberPassword(), lg);
+                return ResourceManager.GetString(ResourceKeys.RememberPassword(), resourceCulture);
             }
         }
         
         public static string RememberTestBenchAutoSelect {
             get {
-                return ResourceManager.GetString(ResourceKeys.RememberTestBenchAutoSelect(), lg);
+                return ResourceManager.GetString(ResourceKeys.RememberTestBenchAutoSelect(), resourceCulture);
             }
         }
         
         public static string RequirementFolderItemText {
             get {
-                return ResourceManager.GetString(ResourceKeys.RequirementFolderItemText(), lg);
+                return ResourceManager.GetString(ResourceKeys.RequirementFolderItemText(), resourceCulture);
             }
         }
         
         public static string SelectLocalTSMasterProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.SelectLocalTSMasterProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.SelectLocalTSMasterProject(), resourceCulture);
             }
         }
         
         public static string SelectProjectFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.SelectProjectFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.SelectProjectFile(), resourceCulture);
             }
         }
         
         public static string SelectT7zFile {
             get {
-                return ResourceManager.GetString(ResourceKeys.SelectT7zFile(), lg);
+                return ResourceManager.GetString(ResourceKeys.SelectT7zFile(), resourceCulture);
             }
         }
         
         public static string Send {
             get {
-                return ResourceManager.GetString(ResourceKeys.Send(), lg);
+                return ResourceManager.GetString(ResourceKeys.Send(), resourceCulture);
             }
         }
         
         public static string StepDescription {
             get {
-                return ResourceManager.GetString(ResourceKeys.StepDescription(), lg);
+                return ResourceManager.GetString(ResourceKeys.StepDescription(), resourceCulture);
             }
         }
         
         public static string StepNumber {
             get {
-                return ResourceManager.GetString(ResourceKeys.StepNumber(), lg);
+                return ResourceManager.GetString(ResourceKeys.StepNumber(), resourceCulture);
             }
         }
         
         public static string StepPullProjectFiles {
             get {
-                return ResourceManager.GetString(ResourceKeys.StepPullProjectFiles(), lg);
+                return ResourceManager.GetString(ResourceKeys.StepPullProjectFiles(), resourceCulture);
             }
         }
         
         public static string StepQueryProjectAndBench {
             get {
-                return ResourceManager.GetString(ResourceKeys.StepQueryProjectAndBench(), lg);
+                return ResourceManager.GetString(ResourceKeys.StepQueryProjectAndBench(), resourceCulture);
             }
         }
         
         public static string TestBench {
             get {
-                return ResourceManager.GetString(ResourceKeys.TestBench(), lg);
+                return ResourceManager.GetString(ResourceKeys.TestBench(), resourceCulture);
             }
         }
         
         public static string TipText {
             get {
-                return ResourceManager.GetString(ResourceKeys.TipText(), lg);
+                return ResourceManager.GetString(ResourceKeys.TipText(), resourceCulture);
             }
         }
         
         public static string TsfmuFolderItemText {
             get {
-                return ResourceManager.GetString(ResourceKeys.TsfmuFolderItemText(), lg);
+                return ResourceManager.GetString(ResourceKeys.TsfmuFolderItemText(), resourceCulture);
             }
         }
         
         public static string TSMasterProject {
             get {
-                return ResourceManager.GetString(ResourceKeys.TSMasterProject(), lg);
+                return ResourceManager.GetString(ResourceKeys.TSMasterProject(), resourceCulture);
             }
         }
         
         public static string UserName {
             get {
-                return ResourceManager.GetString(ResourceKeys.UserName(), lg);
+                return ResourceManager.GetString(ResourceKeys.UserName(), resourceCulture);
             }
         }
         
         public static string WaitingForFeedback {
             get {
-                return ResourceManager.GetString(ResourceKeys.WaitingForFeedback(), lg);
+                return ResourceManager.GetString(ResourceKeys.WaitingForFeedback(), resourceCulture);
             }
         }
         
         public static string Yes {
             get {
-                return ResourceManager.GetString(ResourceKeys.Yes(), lg);
+                return ResourceManager.GetString(ResourceKeys.Yes(), resourceCulture);
             }
         }
     }

@@ -6,13 +6,13 @@ namespace ObvoNor.Properties
         /// The keys of this class come from a hidden string pool and have no text here: a missing key
         /// gives back the key itself, as in MessageResourceText, so the messages built from it still format.
         /// </summary>
-        static PlatformsResources() => lf = new KeyFallbackResourceManager();
+        static PlatformsResources() => resourceMan = new KeyFallbackResourceManager();
 
-        public static string FilterGitExecutable => ResourceManager.GetString(nameof(FilterGitExecutable), lg);
+        public static string FilterGitExecutable => ResourceManager.GetString(nameof(FilterGitExecutable), resourceCulture);
 
-        public static string FileGitExe => ResourceManager.GetString(nameof(FileGitExe), lg);
+        public static string FileGitExe => ResourceManager.GetString(nameof(FileGitExe), resourceCulture);
 
-        public static string AIExecutionProcessCompletedStage => ResourceManager.GetString(nameof(AIExecutionProcessCompletedStage), lg);
+        public static string AIExecutionProcessCompletedStage => ResourceManager.GetString(nameof(AIExecutionProcessCompletedStage), resourceCulture);
 
         private sealed class KeyFallbackResourceManager() : System.Resources.ResourceManager("ObvoNor.Properties.PlatformsResources", typeof(PlatformsResources).Assembly)
         {

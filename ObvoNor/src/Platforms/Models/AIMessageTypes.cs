@@ -49,7 +49,7 @@ public static class AIMessageRoleKeys
     /// <summary>
     /// Plain AI text.
     /// </summary>
-    public const string ia = StaticDatas.DataTypeAskInteractive;
+    public const string Answer = StaticDatas.DataTypeAskInteractive;
 }
 
 /// <summary>

@@ -70,7 +70,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
 
     protected override void OnViewLoaded(object view)
     {
-        Explorer.AttachToolBars(DocumentsViewModelConsts.mg);
+        Explorer.AttachToolBars(DocumentsViewModelConsts.ToolBarName);
         // Toolbar command targets and search hooks need the explorer's own view, so they are wired
         // when that view loads.
         Explorer.ViewLoaded += OnExplorerViewLoaded;
@@ -197,7 +197,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
         Explorer.Tree = _documentsTree;
 
         // Create folder level child.
-        var requirementFolderPath = Path.Combine(baseFolder, FolderNames.fb);
+        var requirementFolderPath = Path.Combine(baseFolder, FolderNames.Requirement);
         if (!Directory.Exists(requirementFolderPath))
         {
             Directory.CreateDirectory(requirementFolderPath);
@@ -208,7 +208,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
         // Fills the requirement subtree recursively: subfolders first, then files, each sorted
         // case-insensitively by path.
         sortFolderNodes(requirementFolder);
-        var tsfmuPath = Path.Combine(baseFolder, FolderNames.fc);
+        var tsfmuPath = Path.Combine(baseFolder, FolderNames.Tsfmu);
         if (!Directory.Exists(tsfmuPath))
         {
             Directory.CreateDirectory(tsfmuPath);
@@ -495,7 +495,7 @@ public class DocumentsToolBoxViewModel : Solbevex.Framework.Core.Framework.Tool,
 
     private void OnExplorerViewLoaded(object view)
     {
-        Explorer.AttachDynamicContextMenu(DocumentsViewModelConsts.sq);
+        Explorer.AttachDynamicContextMenu(DocumentsViewModelConsts.ContextMenuName);
         // A near-zero height hides the header row. Zero is avoided, which suggests zero is treated
         // differently by the grid.
         Explorer.TreeGridView.HeaderRowHeight = 0.000001d;

@@ -36,7 +36,7 @@ public class FileSubmitTipDialogViewModel : DialogPage
         {
             Files.Add(new GitFileStatus
             {
-                FullPath = item.FullPath.Replace(folder, FileCategory.aff),
+                FullPath = item.FullPath.Replace(folder, FileCategory.RelativePathRoot),
                 Status = item.Status
             });
         }

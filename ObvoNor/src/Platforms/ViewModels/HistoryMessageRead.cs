@@ -25,7 +25,7 @@ internal class HistoryMessageRead
         {
             return new AIMessageModel
             {
-                Type = AIMessageRoleKeys.ia,
+                Type = AIMessageRoleKeys.Answer,
                 Content = PlatformsResources.AINoResponse
             };
         }
@@ -136,7 +136,7 @@ internal class HistoryMessageRead
                 {
                     return new AIMessageModel
                     {
-                        Type = AIMessageRoleKeys.ia,
+                        Type = AIMessageRoleKeys.Answer,
                         Content = GetElementText(dataElement)
                     };
                 }
@@ -160,7 +160,7 @@ internal class HistoryMessageRead
 
                 return new AIMessageModel
                 {
-                    Type = AIMessageRoleKeys.ia,
+                    Type = AIMessageRoleKeys.Answer,
                     Content = content
                 };
             }
@@ -175,7 +175,7 @@ internal class HistoryMessageRead
     {
         return new AIMessageModel
         {
-            Type = AIMessageRoleKeys.ia,
+            Type = AIMessageRoleKeys.Answer,
             Content = string.IsNullOrWhiteSpace(content) ? PlatformsResources.AINoResponse : content
         };
     }
