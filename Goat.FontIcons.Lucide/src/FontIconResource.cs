@@ -77,7 +77,7 @@ public class FontIconResource : Core.FontIconResource
       double emSize = 100.0)
     {
         // If CreateDrawing returns null, the DrawingImage is built without a drawing.
-        return (System.Windows.Media.ImageSource)new System.Windows.Media.DrawingImage(this.CreateDrawing(icon, primary, secondary, swapOpacity, primaryOpacity, secondaryOpacity, emSize));
+        return new System.Windows.Media.DrawingImage(this.CreateDrawing(icon, primary, secondary, swapOpacity, primaryOpacity, secondaryOpacity, emSize));
     }
 
     public override System.Windows.Media.Drawing? CreateDrawing(
@@ -90,11 +90,11 @@ public class FontIconResource : Core.FontIconResource
       double emSize = 100.0)
     {
         if (string.IsNullOrEmpty(icon))
-            return (System.Windows.Media.Drawing)null;
+            return null;
         string unicode = this.GetUnicode(icon);
         // The secondary brush and the opacity arguments are accepted but never used when drawing.
         if (string.IsNullOrEmpty(unicode))
-            return (System.Windows.Media.Drawing)null;
+            return null;
         System.Windows.Media.DrawingVisual drawingVisual = new System.Windows.Media.DrawingVisual();
         using (DrawingContext drawingContext = drawingVisual.RenderOpen())
         {
@@ -111,7 +111,7 @@ public class FontIconResource : Core.FontIconResource
       System.Windows.Media.Brush foregroundBrush,
       double emSize = 100.0)
     {
-        return string.IsNullOrEmpty(text) || typeface == null ? (System.Windows.Media.FormattedText)null : new System.Windows.Media.FormattedText(text, CultureInfo.InvariantCulture, FlowDirection.LeftToRight, typeface, emSize, foregroundBrush)
+        return string.IsNullOrEmpty(text) || typeface == null ? null : new System.Windows.Media.FormattedText(text, CultureInfo.InvariantCulture, FlowDirection.LeftToRight, typeface, emSize, foregroundBrush)
         {
             TextAlignment = TextAlignment.Center,
             MaxLineCount = 1,

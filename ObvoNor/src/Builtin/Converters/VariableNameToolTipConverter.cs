@@ -47,7 +47,7 @@ namespace ObvoNor.Modules.Builtin.Converters
                         x => x.Text.Equals(currentName)
                     );
                     return existName == null
-                        ? (object)true
+                        ? true
                         : Resources.ValNameExists;
                 }
             }

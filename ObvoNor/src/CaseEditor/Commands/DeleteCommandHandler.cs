@@ -71,11 +71,11 @@ namespace ObvoNor.Modules.CaseEditor.Commands
             // leave the name empty and skip the count update.
             string name = string.Empty;
 
-            if (((StepTreeItem)stepTreeItem).Content is SignalStepModel model && model.ValueEnabled)
+            if (stepTreeItem.Content is SignalStepModel model && model.ValueEnabled)
             {
                 name = model.Variable.Text;
             }
-            else if (((StepTreeItem)stepTreeItem).Content is ApiStepModel apiModel && apiModel.ValueEnabled)
+            else if (stepTreeItem.Content is ApiStepModel apiModel && apiModel.ValueEnabled)
             {
                 name = apiModel.Variable.Text;
             }
@@ -106,7 +106,7 @@ namespace ObvoNor.Modules.CaseEditor.Commands
 
             // Recurses into child steps so deleting a parent also releases variables referenced
             // anywhere beneath it; non-step children are skipped.
-            if (((StepTreeItem)stepTreeItem).Children.Count > 0)
+            if (stepTreeItem.Children.Count > 0)
             {
                 foreach (var item in stepTreeItem.Children)
                 {

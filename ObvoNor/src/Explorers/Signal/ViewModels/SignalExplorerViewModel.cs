@@ -369,7 +369,7 @@ public class SignalExplorerViewModel : Tool, IRefreshOperateController, IReadWri
     private void TreeView_ViewLoaded(object e)
     {
         Explorer.AttachDynamicContextMenu(UniqueID.Signal.GetContextMenuContent());
-        ((SfGridBase)Explorer.TreeGridView).HeaderRowHeight = 0.000001;
+        Explorer.TreeGridView.HeaderRowHeight = 0.000001;
         // A near-zero height hides the header row while keeping it present.
         Explorer.TreeGridView.AllowDraggingRows = true;
         Explorer.TreeGridView.MouseRightButtonUp += TreeView_MouseRightButtonUpAsync;

@@ -631,7 +631,7 @@ namespace PlatformSdks.Platform.Aldetor.Client
                                                 var attachmentResult = await this.aldetorPolarionClient.GetTrackerClient().getAttachmentAsync(workItem.uri, attachmentId);
                                                 if (attachmentResult != null && attachmentResult.getAttachmentReturn != null)
                                                 {
-                                                    var fileBytes = attachmentResult.getAttachmentReturn as byte[];
+                                                    var fileBytes = attachmentResult.getAttachmentReturn;
                                                     var mimeType = this.GetMimeType(attachmentId);
                                                     var base64 = Convert.ToBase64String(fileBytes);
                                                     var newSrc = "data:" + mimeType + ";base64," + base64;
