@@ -25,11 +25,6 @@ namespace ObvoNor.Modules.Entities.TestCase
         /// </summary>
         public const string XmlFileExtension = "|*";
 
-        /// <summary>
-        /// Replaces the working-copy folder when a case path becomes part of its hyperlink.
-        /// </summary>
-        public static string Slip => AppConst.RepoDir;
-
         public static string DateTimeSwitchFormat => AppConst.DateTimeFormat;
 
         /// <summary>

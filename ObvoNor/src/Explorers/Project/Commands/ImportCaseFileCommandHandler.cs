@@ -252,7 +252,7 @@ namespace ObvoNor.Modules.Explorers.Project.Commands
 
             // The link is the repository URL plus the file path, with the workspace prefix
             // replaced by the separator constant.
-            platformsInfo.HyperLink = _platformsService.DataContext.TsProject.RepoUrl + filePath.Replace(_platformsService.DataContext.WorkspacePath, Constants.Slip);
+            platformsInfo.HyperLink = _platformsService.DataContext.TsProject.RepoUrl + filePath.Replace(_platformsService.DataContext.WorkspacePath, AppConst.RepoDir);
             platformsInfo.UUID = Guid.NewGuid().ToString();
             // The platform id and URI are cleared so the copy is not tied to the source case's
             // platform record. A new UUID is generated.
