@@ -694,7 +694,7 @@ namespace PlatformSdks.Utility
             {
                 while (true)
                 {
-                    // Cancellation is checked between lines. ReadLineAsync takes no token, so a
+                    // Cancellation is checked between lines. ReadLineAsync is given no token, so a
                     // cancel during a read closes the stream, which ends the pending read.
                     if (cancellationToken.IsCancellationRequested)
                     {

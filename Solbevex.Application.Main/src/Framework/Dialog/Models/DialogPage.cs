@@ -84,7 +84,7 @@ public class DialogPage : Screen, IDialogPage
         // The page has to be attached before showing, so the host view has content to bind when it
         // loads.
         _dialogViewModel.DialogPage = this;
-        // 展示会话框主体，此方法不阻塞
+        // 展示会话框主体，关闭后返回结果
         await windowManager.ShowDialogAsync(_dialogViewModel, null, settings);
 
         return DialogResult;
