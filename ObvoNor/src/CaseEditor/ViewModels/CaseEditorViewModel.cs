@@ -840,75 +840,68 @@ namespace ObvoNor.Modules.CaseEditor.ViewModels
 
             try
             {
-                try
+                // Read and parse failures are passed on to the caller.
+                var xCase = XmlSerialize<XCaseMode>.Read(filePath);
+
+                if (xCase != null)
                 {
-                    // Read and parse failures are passed on to the caller.
-                    var xCase = XmlSerialize<XCaseMode>.Read(filePath);
+                    var steps = xCase.TestSteps;
+                    var mapping = xCase.LocalMapping;
+                    var variable = xCase.LocalVariables;
+                    // The existing contents are cleared only after the file has parsed, so a
+                    // null result keeps what was shown.
+                    CaseEditorTree.Tree.Children.Clear();
+                    MappingTree.Children.Clear();
+                    VariableTree.Children.Clear();
+                    CaseInfo = null;
+                    CustomFields.Clear();
 
-                    if (xCase != null)
+                    if (xCase.AttachedFields != null && xCase.AttachedFields.Count > 0)
                     {
-                        var steps = xCase.TestSteps;
-                        var mapping = xCase.LocalMapping;
-                        var variable = xCase.LocalVariables;
-                        // The existing contents are cleared only after the file has parsed, so a
-                        // null result keeps what was shown.
-                        CaseEditorTree.Tree.Children.Clear();
-                        MappingTree.Children.Clear();
-                        VariableTree.Children.Clear();
-                        CaseInfo = null;
-                        CustomFields.Clear();
+                        // AttachedFields mixes entry kinds, which are separated by type. Only
+                        // the first PlatformsTestCaseInfo is used.
+                        PlatformsTestCaseInfo? caseInfo =
+                            xCase.AttachedFields.OfType<PlatformsTestCaseInfo>()
+                                .FirstOrDefault();
 
-                        if (xCase.AttachedFields != null && xCase.AttachedFields.Count > 0)
+                        List<PlatformsTestCaseCustomField> customFields =
+                            xCase.AttachedFields.OfType<PlatformsTestCaseCustomField>()
+                                .ToList();
+                        if (caseInfo != null)
                         {
-                            // AttachedFields mixes entry kinds, which are separated by type. Only
-                            // the first PlatformsTestCaseInfo is used.
-                            PlatformsTestCaseInfo? caseInfo =
-                                xCase.AttachedFields.OfType<PlatformsTestCaseInfo>()
-                                    .FirstOrDefault();
-
-                            List<PlatformsTestCaseCustomField> customFields =
-                                xCase.AttachedFields.OfType<PlatformsTestCaseCustomField>()
-                                    .ToList();
-                            if (caseInfo != null)
-                            {
-                                CaseInfo = caseInfo;
-                            }
-
-                            if (customFields != null && customFields.Count > 0)
-                            {
-                                CustomFields.AddRange(customFields);
-                            }
+                            CaseInfo = caseInfo;
                         }
 
-                        if (steps != null)
-                            foreach (StepTreeItem item in steps)
-                            {
-                                CaseEditorTree.Tree.Children.Add(item);
-                                //必须加载用例文件才能设置正确的节点的Parent
-                                item.Parent = CaseEditorTree.Tree;
-                                DetectChildAndSetParent(item);
-                            }
-
-                        if (mapping != null)
-                            foreach (var item in mapping)
-                            {
-                                MappingTree.Children.Add(item);
-                            }
-
-                        if (variable != null)
-                            foreach (var item in variable)
-                            {
-                                VariableTree.Children.Add(item);
-                            }
+                        if (customFields != null && customFields.Count > 0)
+                        {
+                            CustomFields.AddRange(customFields);
+                        }
                     }
 
-                    // Only a read that parsed marks the case loaded, so a failed one is tried again.
-                    CaseLoaded = true;
+                    if (steps != null)
+                        foreach (StepTreeItem item in steps)
+                        {
+                            CaseEditorTree.Tree.Children.Add(item);
+                            //必须加载用例文件才能设置正确的节点的Parent
+                            item.Parent = CaseEditorTree.Tree;
+                            DetectChildAndSetParent(item);
+                        }
+
+                    if (mapping != null)
+                        foreach (var item in mapping)
+                        {
+                            MappingTree.Children.Add(item);
+                        }
+
+                    if (variable != null)
+                        foreach (var item in variable)
+                        {
+                            VariableTree.Children.Add(item);
+                        }
                 }
-                catch (Exception)
-                {
-                    throw;
-                }
+
+                // Only a read that parsed marks the case loaded, so a failed one is tried again.
+                CaseLoaded = true;
             }
             finally
             {
