@@ -176,6 +176,20 @@ public class AlmTests
     }
 
     [Fact]
+    public async Task CommitProject_CreatesATestcaseWhoseFileHasNoPlatformInfo()
+    {
+        var sdk = await _server.LoggedInAsync();
+        var file = Path.Combine(_server.Temp, Guid.NewGuid().ToString("N") + ".cas");
+        new XElement("TestCase", new XElement("TestSteps")).Save(file);
+
+        var result = await sdk.CommitProjectAsync(new CommitProjectRequest { ProjectId = "DRV", TestCaseList = new List<string> { file } });
+
+        // Its hyperlink list is empty, so the created case comes back with none.
+        Assert.True(result.Success, result.Message);
+        Assert.Empty(Assert.Single(result.List).Hyperlink);
+    }
+
+    [Fact]
     public async Task CommitProject_UpdatesAChangedTestcase()
     {
         var sdk = await _server.LoggedInAsync();

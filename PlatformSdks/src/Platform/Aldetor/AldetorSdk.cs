@@ -530,11 +530,10 @@ namespace PlatformSdks.Platform.Aldetor
                                     {
                                         await proxy.UpdateHyperlinkAsync(uri, testCaseDto.Hyperlink, null);
 
-                                        // Only newly created cases that have hyperlinks appear in
-                                        // the returned list, and only their first hyperlink is
-                                        // kept. An empty Hyperlink list would throw here, and the
-                                        // catch would then abort the whole commit.
-                                        result.Add(new TestCaseDto { TestCaseId = testCaseId, Remark = uri, Hyperlink=new List<string> { testCaseDto.Hyperlink[0] } });
+                                        // Only newly created cases that have a hyperlink list appear
+                                        // in the returned list, and only their first hyperlink is
+                                        // kept; an empty list gives an empty one.
+                                        result.Add(new TestCaseDto { TestCaseId = testCaseId, Remark = uri, Hyperlink=testCaseDto.Hyperlink.Take(1).ToList() });
                                     }
                                     //添加需求关联
                                     if (testCaseDto.RelatedRequirementIds != null)

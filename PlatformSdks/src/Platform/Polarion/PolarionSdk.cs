@@ -405,10 +405,11 @@ namespace PlatformSdks.Platform.Polarion
                     if (dict.TryGetValue(record.testCaseURI, out caseDto)) // 如果键存在
                     {
                         List<TestStepResultDto> stepsDto = caseDto.TestStepResults;
-                        // If the steps cannot be read, the whole record is left untouched,
-                        // including its case-level verdict, duration and start time.
+                        // If the steps cannot be read, or fewer step results are reported than
+                        // the server has steps, the whole record is left untouched, including its
+                        // case-level verdict, duration and start time.
                         var steps = await proxy.QueryTestSteps(record.testCaseURI);
-                        if (steps != null)
+                        if (steps != null && stepsDto != null && stepsDto.Count >= steps.Count)
                         {
                             var stepResultList = new List<PlatformSdks.Platform.Polarion.Generated.TestManagement.TestStepResult>();
 
@@ -416,10 +417,7 @@ namespace PlatformSdks.Platform.Polarion
                             {
                                 var step = steps[j];
                                 // Server steps and reported step results are paired by position,
-                                // so TestStepResults must hold at least as many entries as the
-                                // server has steps, in the same order. A shorter list throws
-                                // ArgumentOutOfRangeException partway through, after earlier
-                                // records have already been modified.
+                                // in the same order; extra results are ignored.
                                 var stepDto = stepsDto[j];
                                 string stepNumber = step.StepNumber?.ToString() ?? "";
                                 string stepDescription = step.StepDescription?.ToString() ?? "";

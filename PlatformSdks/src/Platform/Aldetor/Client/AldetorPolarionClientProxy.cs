@@ -54,11 +54,11 @@ namespace PlatformSdks.Platform.Aldetor.Client
             // so any other exception returns false and the caller rethrows it unchanged.
             if (ex.Message.Equals("Not authorized."))
             {
-                // If the server still reports an open transaction, the session is still alive and
-                // the error is a real permission failure, so it is rethrown instead of logging in
-                // again.
+                // If the server still reports an open transaction or a logged-in subject, the
+                // session is still alive and the error is a real permission failure, so it is
+                // rethrown instead of logging in again.
                 bool result = (await aldetorPolarionClient.GetSessionClient().transactionExistsAsync()).transactionExistsReturn;
-                if (result)
+                if (result || (await aldetorPolarionClient.GetSessionClient().hasSubjectAsync()).hasSubjectReturn)
                 {
                     throw ex;
                 }
@@ -365,11 +365,9 @@ namespace PlatformSdks.Platform.Aldetor.Client
             {
                 if (await HasTimedOutAsync(ex))
                 {
-                    // Both lists are cleared before the retry because the repeated walk adds every
-                    // project and group again; without clearing, projectList would hold duplicates
-                    // and groupList would block the revisit.
-                    projectList.Clear();
-                    groupList.Clear();
+                    // Only this group is walked again, and the lists are kept: they hold the
+                    // projects of the groups walked so far, here and in other branches, and
+                    // groupList keeps those groups from being walked twice.
                     await this.QueryProjectsAsync(group, projectList, groupList);
                 }
                 else

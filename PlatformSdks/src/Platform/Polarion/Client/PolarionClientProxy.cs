@@ -38,10 +38,11 @@ namespace PlatformSdks.Platform.Polarion.Client
                 // any other exception returns false, and the caller then falls back to its own
                 // default result.
                 var isTransactionExists = await polarionClient.GetSessionClient().transactionExistsAsync();
-                // If the server still reports an open transaction, the session is treated as
-                // alive, so the error is rethrown instead of logging in again and losing that
-                // transaction.
-                if (isTransactionExists.transactionExistsReturn)
+                // If the server still reports an open transaction or a logged-in subject, the
+                // session is alive and the error is a real permission failure, so it is rethrown
+                // instead of logging in again and repeating the call.
+                if (isTransactionExists.transactionExistsReturn
+                    || (await polarionClient.GetSessionClient().hasSubjectAsync()).hasSubjectReturn)
                 {
                     throw ex;
                 }
@@ -682,9 +683,9 @@ namespace PlatformSdks.Platform.Polarion.Client
                         }
 
                         // Only the first hyperlink with a non-empty URI is kept; an empty string
-                        // means there is none.
+                        // means there is none, as for an item without hyperlinks.
                         var tempHyperlink = string.Empty;
-                        foreach (var link in workItem.hyperlinks)
+                        foreach (var link in workItem.hyperlinks ?? Array.Empty<Hyperlink>())
                         {
                             if (!string.IsNullOrEmpty(link.uri))
                             {
