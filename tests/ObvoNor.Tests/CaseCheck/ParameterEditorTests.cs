@@ -12,8 +12,8 @@ namespace ObvoNor.Tests.CaseCheck;
 
 /// <summary>
 /// The mapping (.mpp) and constant (.cst) editors as the tree commands drive them. Copy, Cut and
-/// Delete read the grid's selection (a WPF control), so the clipboard is filled here as Copy fills
-/// it. One class, since both editors share the program's one clipboard.
+/// Delete read the grid's selection (a WPF control), so the clipboard is filled here as Copy and
+/// Cut fill it. One class, since both editors share the program's one clipboard.
 /// </summary>
 public class ParameterEditorTests : IDisposable
 {
@@ -69,15 +69,18 @@ public class ParameterEditorTests : IDisposable
     }
 
     [Fact]
-    public void Paste_OfClipboardDataOfAnotherKind_AddsNothing()
+    public void Paste_OfClipboardDataOfAnotherKind_AddsNothing_AndRemovesACutSourceOnce()
     {
-        ClipboardManager.Instance.Copy(XmlSerialize<List<ConstantItem>>.Write([Constant("Max")]));
+        var removals = 0;
+        ClipboardManager.Instance.Cut(XmlSerialize<List<ConstantItem>>.Write([Constant("Max")]), () => removals++);
         var mappings = new MappingEditorViewModel(new ExplorerViewModel());
 
+        mappings.Paste();
         mappings.Paste();
 
         Assert.Empty(mappings.Explorer.Tree.Children);
         Assert.False(mappings.CanSave);
+        Assert.Equal(1, removals);
     }
 
     private static void Add(ExplorerViewModel explorer, TreeItemBase item)

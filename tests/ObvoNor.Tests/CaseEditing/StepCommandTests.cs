@@ -44,22 +44,26 @@ public class StepCommandTests
     private static VariableInfo Info(VariableItem variable) => (VariableInfo)variable.Content;
 
     [Fact]
-    public void APasteIntoAnotherCaseBringsItsVariableAndRenamesAClashingLabel()
+    public void APasteIntoAnotherCaseBringsItsVariablesAndRenamesAClashingLabelOnce()
     {
         var copied = first.Add(CaseEditors.ReadStep("Speed", "/1/Speed", "v"));
+        var alsoCopied = first.Add(CaseEditors.ReadStep("Speed", "/1/Speed", "w"));
         var target = second.Add(CaseEditors.Step("Wait"));
         second.Add(CaseEditors.Step("End"));
         second.MappingTree.Children.Add(new MappingLabelItem { Text = "Speed", Content = new SignalInfo { Source = "/2/Other" } });
 
-        clipboard.Copy(FileType.Case, [copied]);
+        clipboard.Copy(FileType.Case, [copied, alsoCopied]);
         var command = Paste(second, target);
 
+        // The steps keep their order after the selected step, and share one renamed label.
+        Assert.Equal(["Wait", "v", "w", "End"], second.CaseEditorTree.Tree.Children.Select(s => (s.Content as SignalStepModel)?.Variable.Text ?? s.Id));
         var pasted = Assert.IsType<SignalStepModel>(second.CaseEditorTree.Tree.Children[1].Content);
         Assert.Same(second.CaseEditorTree.Tree, second.CaseEditorTree.Tree.Children[1].Parent);
         Assert.Equal("Speed_1", pasted.MappingLabel.Text);
+        Assert.Same(pasted.MappingLabel, ((SignalStepModel)second.CaseEditorTree.Tree.Children[2].Content).MappingLabel);
         Assert.Equal(["Speed", "Speed_1"], second.MappingTree.Children.Select(l => l.Text));
-        Assert.Equal(1, Info(Assert.IsType<VariableItem>(Assert.Single(second.VariableTree.Children))).RefCount);
-        Assert.Single(first.CaseEditorTree.Tree.Children);
+        Assert.Equal([("v", 1), ("w", 1)], second.VariableTree.Children.Select(v => (v.Text, Info((VariableItem)v).RefCount)));
+        Assert.Equal(2, first.CaseEditorTree.Tree.Children.Count);
         Assert.True(second.IsDirty);
         Assert.True(command.Enabled);
     }

@@ -30,6 +30,7 @@ public class MiniApisIniReaderTests : IDisposable
             "Darg1=name,0,16,UG9ydCBuYW1l",
             "Darg2=timeout,-1,4",
             "Darg3=dropped,0",
+            "Darg4=ratio,0,11",
             "[Close]",
             "namespace=Port",
             "doc=plain text!");
@@ -39,8 +40,8 @@ public class MiniApisIniReaderTests : IDisposable
         Assert.Equal(new[] { "Open", "Close" }, port.Value.Select(m => m.Name));
         var open = port.Value[0];
         Assert.Equal(("Opens the port", "Open(name)"), (open.Description, open.Doc));
-        Assert.Equal(new[] { ("name", "string", "Port name"), ("timeout", "uint", "") },
-            open.Arguments.Select(a => (a.Name, a.DataType, a.Description)));
+        Assert.Equal(new[] { ("name", "string", "Port name", ""), ("timeout", "uint", "", "0"), ("ratio", "double", "", "0.0") },
+            open.Arguments.Select(a => (a.Name, a.DataType, a.Description, a.DefaultValue)));
         Assert.Equal("ReturnValue", Assert.Single(open.ReturnValues).Name);
         Assert.Equal("plain text!", port.Value[1].Description);
     }

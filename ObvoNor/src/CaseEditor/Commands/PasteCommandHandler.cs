@@ -28,6 +28,12 @@ namespace ObvoNor.Modules.CaseEditor.Commands
         [Import]
         private IShell _shell;
 
+        /// <summary>
+        /// Labels added under a new name during one paste, by their old name and Source, so that
+        /// the steps sharing a label keep sharing its renamed copy.
+        /// </summary>
+        private readonly Dictionary<(string, string), MappingLabelItem> _renamedLabels = new();
+
         public override Task Run(Command command)
         {
             if (command.Tag is not CaseEditorViewModel vm)
@@ -52,10 +58,10 @@ namespace ObvoNor.Modules.CaseEditor.Commands
             // same-case, so no references move.
             var isCrossCaseCopy = sourceCaseVM != null && sourceCaseVM != vm;
 
-            // The selection is read once, so every item is placed relative to the same target;
-            // after a sibling insert each next item goes directly after the target, ahead of the
-            // ones already pasted.
+            // The selection is read once; after a sibling insert the next item goes after the one
+            // just pasted, so the items keep their order.
             var pasteTargetItem = vm.CaseEditorTree.SelectedItem;
+            _renamedLabels.Clear();
             foreach (var item in sourceItems)
             {
                 // The clone is a serialized copy, so the pasted step shares no objects with the
@@ -64,6 +70,8 @@ namespace ObvoNor.Modules.CaseEditor.Commands
                 DeepCopy(newItem, item, isCut, vm, sourceCaseVM, isCrossCaseCopy);
 
                 GluedToTree(vm, pasteTargetItem, newItem);
+                if (pasteTargetItem != null && newItem.Parent != pasteTargetItem)
+                    pasteTargetItem = newItem;
 
                 // A cut removes the original only after its copy is in place, and a top-level item
                 // with no parent is left where it was.
@@ -223,9 +231,17 @@ namespace ObvoNor.Modules.CaseEditor.Commands
 
             if (caseInfo.MappingTree.Children.OfType<MappingLabelItem>().Any(t => t.Text == newItem.MappingLabel.Text && GetMappingSource(t) != mappingLabel.Source))
             {
+                var key = (newItem.MappingLabel.Text, mappingLabel.Source);
+                if (_renamedLabels.TryGetValue(key, out var renamed))
+                {
+                    newItem.MappingLabel = renamed;
+                    return;
+                }
+
                 // The rename changes the clone's label before it is added, so the existing label
                 // of that name is untouched.
                 newItem.MappingLabel.Text = GenerateUniqueMappingLabelName(newItem.MappingLabel.Text, caseInfo);
+                _renamedLabels[key] = newItem.MappingLabel;
             }
 
             caseInfo.MappingTree.Children.Add(newItem.MappingLabel);

@@ -197,32 +197,24 @@ public static class MiniAPIsIniReader
 	// 辅助方法：根据类型名获取默认值
 	private static string ConvertDataType(string dataType)
 	{
+		// As in the JSON library reader: integers and floating-point numbers get their zero, any
+		// other type an empty default.
 		switch (dataType)
 		{
 			case "sbyte":
-			case "int":
-			case "long":
-			case "uint":
-				return "object";
-			case "ushort":
-			case "double":
-			case "char":
 			case "byte":
-			case "void":
-				return "object";
-			case "string":
-			case "TimeSpan":
-				return "表示 Unicode UTF-16 代码单元的序列。";
-			case "object":
-			case "ulong":
 			case "short":
-			case "bool":
-				return "派生所有其他类型的最终基类型的类型别名。";
-			case "DateTime":
+			case "ushort":
+			case "int":
+			case "uint":
+			case "long":
+			case "ulong":
+				return Constants.整型默认值;
+			case "double":
 			case "decimal":
-				return "object";
+				return Constants.浮点型默认值;
 			default:
-				return "object";
+				return string.Empty;
 		}
 	}
 

@@ -46,12 +46,14 @@ namespace ObvoNor.Framework.Utilities
         /// <param name="copy">自定义粘贴操作的方法</param>
         public void Paste(Func<Stream, bool> copy)
         {
+            // A cut's removal runs once, before the paste, so the pasted items do not clash with
+            // their sources; a failed paste keeps the content for another paste.
             this.Action?.Invoke();
+            this.Action = null;
             // Content is passed even when null; the delegate must handle that. Returning true
             // empties the store.
             if (copy.Invoke(this.Content))
             {
-                this.Action = null;
                 this.Content = null;
             }
         }
